@@ -501,6 +501,68 @@ namespace Retail_Bangunan
         }
         #endregion
 
+        private void buttonItem60_Click(object sender, EventArgs e)//item daftar user
+        {
+            ClsSetting.setMDIChild(DaftarUser.Instance(), this);
+        }
+
+        private void buttonItem61_Click(object sender, EventArgs e)//item produk pulsa dan PPOB
+        {
+            Retail_Bangunan.PPOB.frmproduk a = new Retail_Bangunan.PPOB.frmproduk();
+            a.Show();
+        }
+
+        private void buttonItem62_Click(object sender, EventArgs e)//item kas di bank
+        {
+            ClsSetting.setMDIChild(Retail_Bangunan.Transaksi.frmkasdibank.Instance(), this);
+        }
+
+        private void buttonItem63_Click(object sender, EventArgs e)//item pemindahbukuan kas
+        {
+            Retail_Bangunan.Transaksi.frmpindahbuku a = new Retail_Bangunan.Transaksi.frmpindahbuku();
+            a.Show();
+        }
+
+        private void buttonItem64_Click(object sender, EventArgs e)//item laporan HPP
+        {
+            Retail_Bangunan.Set_Report.frmhpp a = new Retail_Bangunan.Set_Report.frmhpp();
+            a.Show();
+        }
+
+        private void buttonItem65_Click(object sender, EventArgs e)//item laporan hutang per periode
+        {
+            Retail_Bangunan.Set_Report.frmhutang a = new Retail_Bangunan.Set_Report.frmhutang();
+            a.Show();
+        }
+
+        private void buttonItem66_Click(object sender, EventArgs e)//item laporan biaya
+        {
+            Retail_Bangunan.Set_Report.frmlaporanbiaya a = new Retail_Bangunan.Set_Report.frmlaporanbiaya();
+            a.Show();
+        }
+
+        private void buttonItem67_Click(object sender, EventArgs e)//item neraca lajur
+        {
+            ClsSetting.setMDIChild(Retail_Bangunan.Accounting.frmneracalajur.Instance(), this);
+        }
+
+        private void buttonItem68_Click(object sender, EventArgs e)//item laporan penjualan per golongan
+        {
+            Retail_Bangunan.AI.frmpenjualan a = new Retail_Bangunan.AI.frmpenjualan();
+            a.Show();
+        }
+
+        private void buttonItem69_Click(object sender, EventArgs e)//item AI tool
+        {
+            Retail_Bangunan.AI.frmai a = new Retail_Bangunan.AI.frmai();
+            a.Show();
+        }
+
+        private void buttonItem70_Click(object sender, EventArgs e)//item stok barang AI
+        {
+            ClsSetting.setMDIChild(Retail_Bangunan.AI.frmbarang.Instance(), this);
+        }
+
         #endregion
 
         private void buttonItem57_Click(object sender, EventArgs e)

@@ -1,0 +1,78 @@
+// Stand-in for DevComponents.DotNetBar.Controls (not available here): TextBoxX, ComboBoxEx, DataGridViewX,
+// ReflectionLabel and ReflectionImage, each the standard control it resembles.
+using System.ComponentModel;
+using System.Drawing;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar.Controls
+{
+    public class TextBoxX : TextBox
+    {
+        private readonly ElementStyle border = new ElementStyle();
+
+        public ElementStyle Border
+        {
+            get { return border; }
+        }
+    }
+
+    // Its items are drawn by the control itself (the designers set DrawMode to OwnerDrawFixed).
+    public class ComboBoxEx : ComboBox
+    {
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor,
+                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
+            e.DrawFocusRectangle();
+            base.OnDrawItem(e);
+        }
+    }
+
+    public class DataGridViewX : DataGridView
+    {
+        public void BeginInit()
+        {
+            ((ISupportInitialize)this).BeginInit();
+        }
+
+        public void EndInit()
+        {
+            ((ISupportInitialize)this).EndInit();
+        }
+    }
+
+    // Its text is markup (<b>, <i>, <font ...>); it shows the plain text.
+    public class ReflectionLabel : Label
+    {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            string plain = Regex.Replace(Text ?? "", "<[^>]*>", "");
+            TextRenderer.DrawText(e.Graphics, plain, Font, ClientRectangle, ForeColor,
+                TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
+        }
+    }
+
+    // Shows the image of its BackgroundStyle, centred and shrunk to fit.
+    public class ReflectionImage : PictureBox
+    {
+        private readonly ElementStyle backgroundStyle = new ElementStyle();
+
+        public ElementStyle BackgroundStyle
+        {
+            get { return backgroundStyle; }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Image image = backgroundStyle.BackgroundImage;
+            if (image == null) return;
+            float scale = System.Math.Min(1f, System.Math.Min((float)Width / image.Width, (float)Height / image.Height));
+            int w = (int)(image.Width * scale), h = (int)(image.Height * scale);
+            e.Graphics.DrawImage(image, (Width - w) / 2, (Height - h) / 2, w, h);
+        }
+    }
+}
