@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Retail_Bangunan.Class.Akuntansi;
+using static Retail_Bangunan.Class.Akuntansi; using Akuntansi = Retail_Bangunan.Class.Akuntansi;
 using DBRetailBangunan.Data;
 
 namespace Retail_Bangunan

@@ -42,6 +42,18 @@ namespace DevComponents.DotNetBar.Controls
         {
             ((ISupportInitialize)this).EndInit();
         }
+
+        // Finds the column by name ignoring case, as the grid does on Windows (Mono's matches case).
+        public new DataGridViewCell this[string columnName, int rowIndex]
+        {
+            get
+            {
+                foreach (DataGridViewColumn column in Columns)
+                    if (string.Equals(column.Name, columnName, System.StringComparison.OrdinalIgnoreCase))
+                        return this[column.Index, rowIndex];
+                return base[columnName, rowIndex];
+            }
+        }
     }
 
     // Its text is markup (<b>, <i>, <font ...>); it shows the plain text.
