@@ -94,7 +94,7 @@ namespace Retail_Bangunan.Tests
             ClsSetting.sMessageBox = HR;
             Call(Main, "buttonItem29_Click", null, null);
             Assert.Empty(Application.OpenForms.OfType<Set_Report.frmbarang>());
-            Assert.Equal("Barang", frmreport.frmrep.sReport);
+            Assert.Contains("hargasales", Received("Barang").Columns.Cast<DataColumn>().Select(c => c.ColumnName));
         }
 
         [Fact]
@@ -213,17 +213,34 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
-        public void SaleReceiptTakesItsSizeFromThePrintSetting()
+        public void ASaleAnsweredNoPrintsItsReceiptInTheSizeOfThePrintSetting()
         {
-            Db.Run("insert into tbpenjualan (idtrx, tgltrx, idcustomer, username, bayar, kembali) values ('J1', '2025-03-31 10:00', 'UMUM', 'admin', 200000, 5000);"
-                + " insert into tbpenjualandetil (iddetil, idtrx, idbarang, hargajual, jumlah, diskon, subtotal) values ('1', 'J1', 'B1', 60000, 2, 0, 120000), ('2', 'J1', 'B2', 15000, 5, 0, 75000)");
+            ClsSetting.pPrint = "Mini5";
+            Call(Main, "buttonItem4_Click", null, null);
+            var f = Main.MdiChildren.OfType<frmentrypenjualanbarang>().Single();
+            Field<Control>(f, "txtkodebarang").Text = "B1";
+            Field<Control>(f, "txtjumlah").Text = "2";
+            Call(f, "elButton1_Click", null, null);
+            Call(f, "elRichPanel1_FooterButtonClick", null, new Klik.Windows.Forms.v1.Common.HeaderButtonClickEventArgs(Field<Klik.Windows.Forms.v1.Common.HeaderButton>(f, "headerButton2")));
+            Field<Control>(f, "txtbayarbayar").Text = "200000";
+            Dialogs.Answer(DialogResult.No, DialogResult.OK);
+            Call(f, "txtbayarbayar_KeyPress", null, new KeyPressEventArgs('\r'));
+            Assert.Equal("Cetak Lembar Kwitansi ?", Dialogs.Seen[0]);
+            DataRow r = Received("Cetak Resi Penjualan Kecil 5cm").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Umum Semen 2 120000 200000", r["nama"] + " " + r["namabarang"] + " " + r["jumlah"] + " " + r["subtotal"] + " " + r["bayar"]);
+
             var print = typeof(index).Assembly.GetType("Retail_Bangunan.Class.clsReport").GetMethod("CetakResi");
-            foreach (var size in new[] { "Standart|Cetak Resi Penjualan", "Mini|Cetak Resi Penjualan Kecil", "Mini5|Cetak Resi Penjualan Kecil 5cm" })
-            {
-                ClsSetting.pPrint = size.Split('|')[0];
-                print.Invoke(null, new object[] { "J1" });
-                Assert.Equal(new[] { "Paku", "Semen" }, Column(Received(size.Split('|')[1]), "namabarang").OrderBy(x => x));
-            }
+            string id = r["idtrx"].ToString();
+            ClsSetting.pPrint = "Standart";
+            print.Invoke(null, new object[] { id });
+            Assert.Single(Received("Cetak Resi Penjualan").Rows);
+            ClsSetting.pPrint = "Mini";
+            print.Invoke(null, new object[] { id });
+            Assert.Single(Received("Cetak Resi Penjualan Kecil").Rows);
+            frmreport.frmrep = null;
+            ClsSetting.pPrint = "Besar";
+            print.Invoke(null, new object[] { id });
+            Assert.Null(frmreport.frmrep);
         }
     }
 }
