@@ -124,12 +124,13 @@ namespace Retail_Bangunan.AI
                 // sale of 31 does not.
                 decimal xs = xJumlah1 - xJumlahPenjualan;
                 d = xs - xJumlah < 0;
-                // This does not return. When the item has exactly two groups, the second group's
-                // check below runs afterwards and overwrites the result, so the line ends with the
+                // This returns when the first group covers the sale. Otherwise, when the item has
+                // exactly two groups, the second group's check below runs, so the line ends with the
                 // second group, or NON if that group cannot cover the sale.
                 if (!d) { 
                 sql = "update tbpenjualandetil set golongan='" + Quote(xgolongan) + "' where IDDetil='" + Quote(iddetil) + "'";
                 DataSet ds2 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+                return;
                 }
 
                 
