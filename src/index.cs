@@ -133,7 +133,7 @@ namespace Retail_Bangunan
                 sql = "select * from ProfilPerusahaan;";
                 if (ClsSetting.sMessageBox == "[ Retail System 6.0.1 - HR ]")
                 {
-                    sql = sql + " select a.kodebarang,a.kodebarcode,a.nama,a.satuan,b.stok,c.hargajualumum as harga,c.HargaJualToko as HargaToko,c.HargaJualSales as HargaSales from tbbarang a, tbstokcabang b,TBHARGA C where a.kodebarang=b.kodebarang and a.kodebarang=c.kodebarang and a.kodebarang='" + (ClsSetting.pCabang ?? "").Replace("'", "''") + "' order by a.Nama";
+                    sql = sql + " select a.kodebarang,a.kodebarcode,a.nama,a.satuan,b.stok,c.hargajualumum as harga,c.HargaJualToko as HargaToko,c.HargaJualSales as HargaSales from tbbarang a, tbstokcabang b,TBHARGA C where a.kodebarang=b.kodebarang and a.kodebarang=c.kodebarang and b.cabang='" + (ClsSetting.pCabang ?? "").Replace("'", "''") + "' order by a.Nama";
                     ClsSetting.setReportViewer(false, "Barang", sql);
                 }
                 else

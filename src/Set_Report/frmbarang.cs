@@ -47,7 +47,7 @@ namespace Retail_Bangunan.Set_Report
             // and filtered by ClsSetting.pCabang. In that case comboBox1 is not consulted.
             if (ClsSetting.sMessageBox == "[ Retail System 6.0.1 - HR ]")
             {
-                sql = sql + " select a.kodebarang,a.kodebarcode,a.nama,a.satuan,b.stok,c.hargajualumum as harga,c.HargaJualToko as HargaToko,c.HargaJualSales as HargaSales from tbbarang a, tbstokcabang b,TBHARGA C where a.kodebarang=b.kodebarang and a.kodebarang=c.kodebarang and a.kodebarang='" + SqlLiteral(ClsSetting.pCabang) + "' order by a.Nama";
+                sql = sql + " select a.kodebarang,a.kodebarcode,a.nama,a.satuan,b.stok,c.hargajualumum as harga,c.HargaJualToko as HargaToko,c.HargaJualSales as HargaSales from tbbarang a, tbstokcabang b,TBHARGA C where a.kodebarang=b.kodebarang and a.kodebarang=c.kodebarang and b.cabang='" + SqlLiteral(ClsSetting.pCabang) + "' order by a.Nama";
             }
             else 
             {

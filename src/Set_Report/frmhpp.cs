@@ -142,7 +142,7 @@ namespace Retail_Bangunan.Set_Report
             // tbstokcabang instead of tbstok.
             if (ClsSetting.sMessageBox == "[ Retail System 6.0.1 - HR ]")
             {
-                this.sql = this.sql + " select a.kodebarang,a.kodebarcode,a.nama,a.satuan,b.stok,c.Hargabeli as harga,c.HargaHPP as HargaToko,c.HargaJualSales as HargaSales from tbbarang a, tbstokcabang b,TBHARGA C where a.kodebarang=b.kodebarang and a.kodebarang=c.kodebarang and a.kodebarang='" + (ClsSetting.pCabang + "").Replace("'", "''") + "' order by a.Nama";
+                this.sql = this.sql + " select a.kodebarang,a.kodebarcode,a.nama,a.satuan,b.stok,c.Hargabeli as harga,c.HargaHPP as HargaToko,c.HargaJualSales as HargaSales from tbbarang a, tbstokcabang b,TBHARGA C where a.kodebarang=b.kodebarang and a.kodebarang=c.kodebarang and b.cabang='" + (ClsSetting.pCabang + "").Replace("'", "''") + "' order by a.Nama";
             }
             else if (this.cboGolongan.Text == "Semua")
             {

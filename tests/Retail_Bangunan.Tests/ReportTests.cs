@@ -94,7 +94,7 @@ namespace Retail_Bangunan.Tests
             ClsSetting.sMessageBox = HR;
             Call(Main, "buttonItem29_Click", null, null);
             Assert.Empty(Application.OpenForms.OfType<Set_Report.frmbarang>());
-            Assert.Contains("hargasales", Received("Barang").Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(new[] { "B1" }, Column(Received("Barang"), "kodebarang"));
         }
 
         [Fact]
