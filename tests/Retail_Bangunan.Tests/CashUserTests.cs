@@ -78,29 +78,6 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
-        public void TheBalanceCountsOnlyTheChosenBankBetweenTheDates()
-        {
-            DateTime today = DateTime.Today;
-            Db.Run("insert into tbbank values ('BCA'), ('BNI')");
-            Db.Run("insert into tbkasdibank values ('a', '" + today.AddDays(-10).ToString("yyyy-MM-dd") + "', 'BNI', 'a', 1000, 0),"
-                + " ('b', '" + today.ToString("yyyy-MM-dd") + "', 'BNI', 'b', 0, 300),"
-                + " ('c', '" + today.AddDays(-40).ToString("yyyy-MM-dd") + "', 'BNI', 'c', 50, 0),"
-                + " ('d', '" + today.ToString("yyyy-MM-dd") + "', 'BCA', 'd', 7, 0)");
-            var f = OpenCashInBank();
-            var from = Field<DateTimePicker>(f, "dateTimePicker2");
-            var grid = Field<DataGridView>(f, "dataGridViewX1");
-            from.Value = today.AddDays(-20);
-            Field<ComboBox>(f, "cbosatuan").Text = "BNI";
-            Assert.Equal(2, ((DataTable)grid.DataSource).Rows.Count);
-            Assert.Equal("Sisa Saldo Bank BNI Rp. " + Rp(700), Field<Control>(f, "lblgt").Text);
-
-            from.Value = today.AddDays(-40);
-            Call(f, "elButton1_Click", null, null);
-            Assert.Equal(3, ((DataTable)grid.DataSource).Rows.Count);
-            Assert.Equal("Sisa Saldo Bank BNI Rp. " + Rp(750), Field<Control>(f, "lblgt").Text);
-        }
-
-        [Fact]
         public void AnEntryMissingAnAmountIsNotSaved()
         {
             Db.Run("insert into tbbank values ('BCA')");

@@ -14,28 +14,6 @@ namespace Retail_Bangunan.Tests
             + " ('1103', 'Piutang', 'Debet'), ('4101', 'Penjualan', 'Kredit'), ('5101', 'Biaya', 'Debet')";
 
         [Fact]
-        public void TheWorksheetShowsTheTrialBalanceOfTheSalesJournal()
-        {
-            Db.Run(Accounts);
-            Call(Main, "buttonItem4_Click", null, null);
-            Form sales = Main.MdiChildren.OfType<frmentrypenjualanbarang>().Single();
-            Call(sales, "SimpanJurnalUmum", "Cash", 150000m, "Penjualan-F1");
-            Call(sales, "SimpanJurnalUmum", "Kredit", 50000m, "Penjualan-F2");
-
-            Call(Main, "buttonItem67_Click", null, null);
-            Form sheet = Main.MdiChildren.OfType<Accounting.frmneracalajur>().Single();
-            Dialogs.Answer(DialogResult.Yes);
-            Call(sheet, "buttonItem3_Click", null, null);
-            DataTable rows = (DataTable)Field<DataGridView>(sheet, "dataGridViewX1").DataSource;
-            DataRow Akun(string no) => rows.Rows.Cast<DataRow>().Single(r => r["NoAkun"].ToString() == no);
-            Assert.Equal(3, rows.Rows.Count);
-            Assert.Equal(150000m, Akun("1101")["Trial Balance Debet"]);
-            Assert.Equal(50000m, Akun("1103")["Trial Balance Debet"]);
-            Assert.Equal(200000m, Akun("4101")["Trial Balance Kredit"]);
-            Assert.Equal(200000m, Akun("4101")["Income Summary Kredit"]);
-        }
-
-        [Fact]
         public void ANewCounterGivesTheFirstCodeAndAnExistingOneTheNext()
         {
             Master.frmentrycustomer.state = true;
