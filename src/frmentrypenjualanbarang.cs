@@ -447,10 +447,9 @@ namespace Retail_Bangunan
                         // added without comparing against txtstok.
                         if (decimal.Parse(txtstok.Text) >= decimal.Parse(txtjumlah.Text))
                         {
-                            // The filter uses LIKE with wildcards on both sides, so any code that
-                            // contains the scanned code counts as already present. A match merges
-                            // the scan into that row instead of adding a new one.
-                            DataRow[] r = dt.TJual.Select("KodeBarang like '%" + Class.ClsSetting.pKodeObat + "%'");
+                            // A line with the same code takes the scan: it is merged into that
+                            // row instead of adding a new one.
+                            DataRow[] r = dt.TJual.Select("KodeBarang = '" + Class.ClsSetting.pKodeObat + "'");
 
 
                             if (r.Length == 0)
@@ -1102,7 +1101,7 @@ namespace Retail_Bangunan
 
             try
             {
-                hent.Idtrx = this.txttemp.Text;
+                hent.Idtrx = Class.ClsSetting.pKodePenjualan;
                 // The receivable is the total minus the amount paid now. For example, a total of
                 // 500,000 with 200,000 paid records 300,000 on the debit side and 0 on the credit
                 // side.
