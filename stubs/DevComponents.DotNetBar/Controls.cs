@@ -54,6 +54,38 @@ namespace DevComponents.DotNetBar.Controls
                 return base[columnName, rowIndex];
             }
         }
+
+        // Mono's grid misses rows added to a bound table after binding (Windows shows them): the grid
+        // binds again whenever the bound table's rows change.
+        private System.Data.DataTable bound;
+
+        protected override void OnDataSourceChanged(System.EventArgs e)
+        {
+            if (bound != null)
+            {
+                bound.RowChanged -= Rebind;
+                bound.RowDeleted -= Rebind;
+                bound.TableCleared -= Rebind;
+            }
+            bound = DataSource as System.Data.DataTable;
+            if (bound != null)
+            {
+                bound.RowChanged += Rebind;
+                bound.RowDeleted += Rebind;
+                bound.TableCleared += Rebind;
+            }
+            base.OnDataSourceChanged(e);
+        }
+
+        private void Rebind(object sender, System.EventArgs e)
+        {
+            System.Data.DataTable table = bound;
+            foreach (System.Data.DataRowView row in table.DefaultView)
+                if (row.IsNew)
+                    row.CancelEdit();
+            DataSource = null;
+            DataSource = table;
+        }
     }
 
     // Its text is markup (<b>, <i>, <font ...>); it shows the plain text.
