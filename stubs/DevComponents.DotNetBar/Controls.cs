@@ -56,7 +56,8 @@ namespace DevComponents.DotNetBar.Controls
         }
 
         // Mono's grid misses rows added to a bound table after binding (Windows shows them): the grid
-        // binds again whenever the bound table's rows change.
+        // binds again when rows are added to, deleted from or cleared out of the bound table, keeping
+        // hidden columns hidden.
         private System.Data.DataTable bound;
 
         protected override void OnDataSourceChanged(System.EventArgs e)
@@ -79,12 +80,22 @@ namespace DevComponents.DotNetBar.Controls
 
         private void Rebind(object sender, System.EventArgs e)
         {
+            System.Data.DataRowChangeEventArgs change = e as System.Data.DataRowChangeEventArgs;
+            if (change != null && change.Action != System.Data.DataRowAction.Add && change.Action != System.Data.DataRowAction.Delete)
+                return;
             System.Data.DataTable table = bound;
             foreach (System.Data.DataRowView row in table.DefaultView)
                 if (row.IsNew)
                     row.CancelEdit();
+            System.Collections.Generic.List<string> hidden = new System.Collections.Generic.List<string>();
+            foreach (DataGridViewColumn column in Columns)
+                if (!column.Visible)
+                    hidden.Add(column.Name);
             DataSource = null;
             DataSource = table;
+            foreach (string name in hidden)
+                if (Columns.Contains(name))
+                    Columns[name].Visible = false;
         }
     }
 
