@@ -54,6 +54,49 @@ namespace DevComponents.DotNetBar.Controls
                 return base[columnName, rowIndex];
             }
         }
+
+        // Mono's grid misses rows added to a bound table after binding (Windows shows them): the grid
+        // binds again when rows are added to, deleted from or cleared out of the bound table, keeping
+        // hidden columns hidden.
+        private System.Data.DataTable bound;
+
+        protected override void OnDataSourceChanged(System.EventArgs e)
+        {
+            if (bound != null)
+            {
+                bound.RowChanged -= Rebind;
+                bound.RowDeleted -= Rebind;
+                bound.TableCleared -= Rebind;
+            }
+            bound = DataSource as System.Data.DataTable;
+            if (bound != null)
+            {
+                bound.RowChanged += Rebind;
+                bound.RowDeleted += Rebind;
+                bound.TableCleared += Rebind;
+            }
+            base.OnDataSourceChanged(e);
+        }
+
+        private void Rebind(object sender, System.EventArgs e)
+        {
+            System.Data.DataRowChangeEventArgs change = e as System.Data.DataRowChangeEventArgs;
+            if (change != null && change.Action != System.Data.DataRowAction.Add && change.Action != System.Data.DataRowAction.Delete)
+                return;
+            System.Data.DataTable table = bound;
+            foreach (System.Data.DataRowView row in table.DefaultView)
+                if (row.IsNew)
+                    row.CancelEdit();
+            System.Collections.Generic.List<string> hidden = new System.Collections.Generic.List<string>();
+            foreach (DataGridViewColumn column in Columns)
+                if (!column.Visible)
+                    hidden.Add(column.Name);
+            DataSource = null;
+            DataSource = table;
+            foreach (string name in hidden)
+                if (Columns.Contains(name))
+                    Columns[name].Visible = false;
+        }
     }
 
     // Its text is markup (<b>, <i>, <font ...>); it shows the plain text.
