@@ -13,8 +13,18 @@ namespace Retail_Bangunan.Tests
             Assert.Equal("Administrator", ClsSetting.sUserFullname);
             Assert.Equal("1", ClsSetting.No39);
             Assert.True(Main.IsMdiContainer);
-            var items = Main.MainMenuStrip.Items.Cast<ToolStripItem>().SelectMany(Flatten).ToList();
-            Assert.True(items.Count > 60);
+            // Every menu entry (all but Restart, which restarts the process) opens a screen; two need a network.
+            ClsSetting.pInternetConnection = "Connected";
+            Dialogs.Answer();
+            var entries = Main.MainMenuStrip.Items.Cast<ToolStripItem>().SelectMany(Flatten)
+                .Where(i => !((ToolStripMenuItem)i).HasDropDownItems && i.Text != "Restart").ToList();
+            Assert.Equal(56, entries.Count);
+            foreach (ToolStripItem entry in entries)
+            {
+                int open = Application.OpenForms.Count;
+                entry.PerformClick();
+                Assert.True(Application.OpenForms.Count > open, entry.Text);
+            }
         }
 
         static System.Collections.Generic.IEnumerable<ToolStripItem> Flatten(ToolStripItem i) =>
