@@ -142,6 +142,11 @@ namespace Retail_Bangunan.Tests
 
             Call(f, "buttonItem4_Click", null, null);
             var u = Application.OpenForms.OfType<FrmInputUser>().Single();
+            Call(u, "btncabang_Click", null, null);
+            var box = Application.OpenForms.OfType<FrmInputBox>().Single();
+            Type(box, "textBoxX1", "Cabang Timur");
+            Footer(box, "elRichPanel1", "headerButton2");
+            Assert.Contains("Cabang Timur", Field<Klik.Windows.Forms.v1.EntryLib.ELComboBox>(u, "cbocabang").Items.Cast<object>().Select(i => i.ToString()));
             Type(u, "txtusername", "budi");
             Type(u, "cboadmintype", "Admin");
             Type(u, "txtpassword", "rahasia");
