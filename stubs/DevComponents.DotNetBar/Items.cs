@@ -42,18 +42,19 @@ namespace DevComponents.DotNetBar
         public eDotNetBarStyle Style { get; set; }
         public eDockSide DockSide { get; set; }
 
-        // The item's sub items may get their text and handlers after this call, so the menu takes them
-        // when it first opens.
+        // The item's sub items may get their text and handlers after this call, so the menu is built from
+        // them each time it opens: an entry per sub item, showing its text, whose click runs the sub item's
+        // Click (Mono shows no item moved over from another, unshown menu).
         public void SetContextMenuEx(Control control, BaseItem item)
         {
             ContextMenuStrip menu = new ContextMenuStrip();
             menu.Opening += delegate(object sender, CancelEventArgs e)
             {
-                if (menu.Items.Count == 0)
+                menu.Items.Clear();
+                foreach (ToolStripItem subItem in item.SubItems)
                 {
-                    ToolStripItem[] subItems = new ToolStripItem[item.SubItems.Count];
-                    item.SubItems.CopyTo(subItems, 0);
-                    menu.Items.AddRange(subItems);
+                    ToolStripItem source = subItem;
+                    menu.Items.Add(source.Text, source.Image, delegate { source.PerformClick(); }).Enabled = source.Enabled;
                 }
                 e.Cancel = menu.Items.Count == 0;
             };
