@@ -78,6 +78,14 @@ namespace DevComponents.DotNetBar.Controls
             base.OnDataSourceChanged(e);
         }
 
+        // Clearing the bound table can leave Mono's current cell on a row that is gone or has no cells;
+        // binding again then leaves that cell, which Mono looks up and throws: a cell that is gone is not left.
+        protected override void OnCellLeave(DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex >= 0 && e.RowIndex >= 0 && e.RowIndex < Rows.Count && e.ColumnIndex < Rows.SharedRow(e.RowIndex).Cells.Count)
+                base.OnCellLeave(e);
+        }
+
         private void Rebind(object sender, System.EventArgs e)
         {
             System.Data.DataRowChangeEventArgs change = e as System.Data.DataRowChangeEventArgs;
