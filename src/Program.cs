@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Net.NetworkInformation;
+using System.Threading;
 using System.Windows.Forms;
 using Retail_Bangunan.Class;
 
@@ -17,6 +18,8 @@ namespace Retail_Bangunan
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // As .NET does (Mono ends the program): an error in a handler is shown and the program goes on.
+            Application.ThreadException += (sender, e) => { if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort) Application.Exit(); };
             Application.Run(Start());
         }
 
