@@ -128,7 +128,7 @@ namespace Retail_Bangunan.Accounting
                     else
                     {
                         pBTBDebet = 0;
-                        pBTBkredit = pSaldoakhir;
+                        pBTBkredit = -pSaldoakhir;
                     }
                 }
                 else
@@ -155,7 +155,7 @@ namespace Retail_Bangunan.Accounting
                             else
                             {
                                 pBDebet = 0;
-                                pBkredit = pSaldoakhir;
+                                pBkredit = -pSaldoakhir;
                             }
                         }
                         else
@@ -171,7 +171,7 @@ namespace Retail_Bangunan.Accounting
                 if (pTBDebet != 0 || pTBkredit != 0 || pADebet != 0 || pAkredit != 0 || pBTBDebet != 0 || pBTBkredit != 0 || pISDebet != 0 || pISkredit != 0 || pBTBDebet != 0 || pBkredit != 0)
                 {
                     Retail_Bangunan.Class.Akuntansi.NeracaLajur.SimpanNL(pAkun, pTBDebet, pTBkredit, pADebet, pAkredit, pBTBDebet, pBTBkredit, pISDebet, pISkredit, pBDebet, pBkredit);
-                    Retail_Bangunan.Class.Akuntansi.NeracasaldoPenutupan.Delete_NeracaSaldo_Penutupan();
+                    Retail_Bangunan.Class.Akuntansi.NeracasaldoPenutupan.Delete_NeracaSaldo_Penutupan(pAkun);
                     if (pISDebet != 0 || pISkredit != 0)
                     {
                         Retail_Bangunan.Class.Akuntansi.NeracasaldoPenutupan.SimpanNeracasaldoPenutupan(pAkun, pISDebet, pISkredit);

@@ -24,17 +24,17 @@ namespace Retail_Bangunan.Class
         private const string Umum = "JU", Penyesuaian = "JP";
 
         /// <summary>
-        /// Sums of an account's journal lines of one kind in the book year, as one balance on the
-        /// account's normal side: pDebet for "Debet" accounts, pKredit for the others.
+        /// Sums of an account's journal lines of one kind in the book year, as one balance on the side
+        /// where it falls: pDebet when the debits exceed the credits, else pKredit.
         /// </summary>
-        private static void Saldo(string pAkun, string pSaldoNormal, string pJenis, out decimal pDebet, out decimal pKredit)
+        private static void Saldo(string pAkun, string pJenis, out decimal pDebet, out decimal pKredit)
         {
             DateTime awal = new DateTime(int.Parse(pTahunPembukuan), 1, 1);
             DataRow dr = ClsSetting.Jalankan("select coalesce(sum(Debet), 0) as Debet, coalesce(sum(Kredit), 0) as Kredit from TBAK_Jurnal"
                 + " where NoAkun = @p0 and Jenis = @p1 and Tanggal >= @p2 and Tanggal < @p3", pAkun, pJenis, awal, awal.AddYears(1)).Tables[0].Rows[0];
             decimal saldo = Convert.ToDecimal(dr["Debet"]) - Convert.ToDecimal(dr["Kredit"]);
-            pDebet = pSaldoNormal == "Debet" ? saldo : 0;
-            pKredit = pSaldoNormal == "Debet" ? 0 : -saldo;
+            pDebet = saldo > 0 ? saldo : 0;
+            pKredit = saldo > 0 ? 0 : -saldo;
         }
 
         public static class JurnalUmum
@@ -61,13 +61,13 @@ namespace Retail_Bangunan.Class
             /// <summary>The account's trial balance from the general journal.</summary>
             public static void TrialBalance(string pAkun, string pSaldoNormal)
             {
-                Saldo(pAkun, pSaldoNormal, Umum, out pTBDebet, out pTBkredit);
+                Saldo(pAkun, Umum, out pTBDebet, out pTBkredit);
             }
 
             /// <summary>The account's adjustments from the adjusting entries.</summary>
             public static void Adjustment(string pAkun, string pSaldoNormal)
             {
-                Saldo(pAkun, pSaldoNormal, Penyesuaian, out pADebet, out pAkredit);
+                Saldo(pAkun, Penyesuaian, out pADebet, out pAkredit);
             }
 
             /// <summary>Saves the account's worksheet row for the book year.</summary>
@@ -82,10 +82,10 @@ namespace Retail_Bangunan.Class
 
         public static class NeracasaldoPenutupan
         {
-            /// <summary>Deletes the book year's closing trial balance.</summary>
-            public static void Delete_NeracaSaldo_Penutupan()
+            /// <summary>Deletes the account's row of the book year's closing trial balance.</summary>
+            public static void Delete_NeracaSaldo_Penutupan(string pAkun)
             {
-                ClsSetting.Jalankan("delete from TBAK_NeracaSaldoPenutupan where Tahun = @p0", pTahunPembukuan);
+                ClsSetting.Jalankan("delete from TBAK_NeracaSaldoPenutupan where Tahun = @p0 and NoAkun = @p1", pTahunPembukuan, pAkun);
             }
 
             /// <summary>Saves the account's closing balance for the book year.</summary>

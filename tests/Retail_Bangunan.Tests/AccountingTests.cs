@@ -72,24 +72,34 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
-        public void WorksheetColumnsFollowTheNormalBalanceAndIncomeAccountsGoToTheIncomeSummary()
+        public void AdjustmentsFallOnTheirOwnSideAndEveryAccountKeepsOneClosingBalance()
         {
-            Db.Run("insert into tbak_coa values ('1101', 'Kas', 'Debet'), ('2101', 'Hutang', 'Kredit'), ('4101', 'Penjualan', 'Kredit'), ('5101', 'Beban', 'Debet');"
-                + "insert into tbak_jurnal values (now(), '5101', 20, 0, 'Penyesuaian', 'JP'), (now(), '2101', 0, 20, 'Penyesuaian', 'JP'),"
+            Db.Run("insert into tbak_coa values ('1101', 'Kas', 'Debet'), ('1104', 'Perlengkapan', 'Debet'), ('2102', 'Diterima Dimuka', 'Kredit'),"
+                + " ('4101', 'Penjualan', 'Kredit'), ('4102', 'Jasa', 'Kredit'), ('5101', 'Beban Perlengkapan', 'Debet');"
+                + "insert into tbak_jurnal values (now(), '5101', 1500, 0, 'Pemakaian', 'JP'), (now(), '1104', 0, 1500, 'Pemakaian', 'JP'),"
+                + " (now(), '2102', 1100, 0, 'Diakui', 'JP'), (now(), '4102', 0, 1100, 'Diakui', 'JP'),"
                 + " (now() - interval '1 year', '1101', 999, 0, 'Tahun lalu', 'JU')");
-            Akuntansi.JurnalUmum.SimpanJurnal("1101", 300, "4101", 300, "Penjualan");
-            Akuntansi.JurnalUmum.SimpanJurnal("5101", 50, "2101", 50, "Beban");
+            Akuntansi.JurnalUmum.SimpanJurnal("1101", 5000, "2102", 5000, "Uang muka");
+            Akuntansi.JurnalUmum.SimpanJurnal("1104", 2000, "1101", 2000, "Perlengkapan");
+            Akuntansi.JurnalUmum.SimpanJurnal("1101", 1000, "4101", 1000, "Penjualan");
             var f = Worksheet();
             Dialogs.Answer(DialogResult.Yes, DialogResult.Yes);
             Call(f, "buttonItem3_Click", null, null);
             Call(f, "buttonItem3_Click", null, null);
 
+            // Trial balance, adjustment, adjusted trial balance, income summary, balance: debit and credit each.
             var grid = Field<DataGridView>(f, "dataGridViewX1");
-            Assert.Equal(4, ((DataTable)grid.DataSource).Rows.Count);
-            Assert.Equal(new decimal[] { 300, 0, 0, 0, 300, 0, 0, 0, 300, 0 }, Row(grid, "1101"));
-            Assert.Equal(new decimal[] { 0, 50, 0, 20, 0, 70, 0, 0, 0, 70 }, Row(grid, "2101"));
-            Assert.Equal(new decimal[] { 0, 300, 0, 0, 0, 300, 0, 300, 0, 0 }, Row(grid, "4101"));
-            Assert.Equal(new decimal[] { 50, 0, 20, 0, 70, 0, 70, 0, 0, 0 }, Row(grid, "5101"));
+            Assert.Equal(6, ((DataTable)grid.DataSource).Rows.Count);
+            Assert.Equal(new decimal[] { 4000, 0, 0, 0, 4000, 0, 0, 0, 4000, 0 }, Row(grid, "1101"));
+            Assert.Equal(new decimal[] { 2000, 0, 0, 1500, 500, 0, 0, 0, 500, 0 }, Row(grid, "1104"));
+            Assert.Equal(new decimal[] { 0, 5000, 1100, 0, 0, 3900, 0, 0, 0, 3900 }, Row(grid, "2102"));
+            Assert.Equal(new decimal[] { 0, 1000, 0, 0, 0, 1000, 0, 1000, 0, 0 }, Row(grid, "4101"));
+            Assert.Equal(new decimal[] { 0, 0, 0, 1100, 0, 1100, 0, 1100, 0, 0 }, Row(grid, "4102"));
+            Assert.Equal(new decimal[] { 0, 0, 1500, 0, 1500, 0, 1500, 0, 0, 0 }, Row(grid, "5101"));
+
+            var closing = Db.Rows("select noakun, debet, kredit from tbak_neracasaldopenutupan order by noakun").Cast<DataRow>()
+                .Select(r => r[0] + " " + Convert.ToDecimal(r[1]) + " " + Convert.ToDecimal(r[2]));
+            Assert.Equal(new[] { "1101 4000 0", "1104 500 0", "2102 0 3900", "4101 0 1000", "4102 0 1100", "5101 1500 0" }, closing);
         }
 
         [Fact]

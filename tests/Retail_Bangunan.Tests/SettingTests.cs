@@ -57,7 +57,7 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
-        public void TheTrialBalanceNetsAnAccountsPostedEntriesOnItsNormalSide()
+        public void TheTrialBalanceNetsAnAccountsPostedEntriesOnTheSideWhereTheyFall()
         {
             Db.Run(Accounts);
             Akuntansi.JurnalUmum.SimpanJurnal("1101", 500m, "4101", 500m, "Penjualan");
