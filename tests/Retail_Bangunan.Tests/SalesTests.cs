@@ -150,18 +150,23 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
-        public void RemovingALineTakesItsSubtotalOffTheTotal()
+        public void RemovingALineTakesItsSubtotalOffTheTotalAndANewCartStartsEmpty()
         {
             var f = Open();
             Add(f, "B10", "2");
             Add(f, "B1", "1");
             var grid = Field<DataGridView>(f, "dataGridViewX1");
             int row = grid.Rows.Cast<DataGridViewRow>().Single(r => "B1".Equals(r.Cells["KodeBarang"].Value)).Index;
-            Call(f, "dataGridViewX1_CellClick", null, new DataGridViewCellEventArgs(0, row));
+            grid.CurrentCell = grid.Rows[row].Cells[2];
+            Call(f, "dataGridViewX1_CellClick", null, new DataGridViewCellEventArgs(2, row));
             Dialogs.Answer(DialogResult.Yes);
             Call(f, "elButton2_Click", null, null);
             Assert.Equal("B10", Cart(f).Rows.Cast<System.Data.DataRow>().Single()["KodeBarang"]);
             Assert.Equal(30000m, Total(f));
+
+            Call(f, "buttonX3_Click", null, null);
+            Assert.Empty(Cart(f).Rows);
+            Assert.Equal("Rp.0", Text(f, "lblgt"));
         }
 
         [Fact]
