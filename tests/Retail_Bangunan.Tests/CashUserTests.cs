@@ -140,29 +140,33 @@ namespace Retail_Bangunan.Tests
             Assert.Equal("Password", grid.Columns[2].HeaderText);
             Assert.False(grid.Columns[2].Visible);
 
-            Call(f, "buttonItem4_Click", null, null);
+            Menu(grid, "Tambah");
             var u = Application.OpenForms.OfType<FrmInputUser>().Single();
+            Type(u, "txtusername", "budi");
+            Type(u, "cboadmintype", "Admin");
+            Type(u, "cbocabang", "Pusat");
             Call(u, "btncabang_Click", null, null);
             var box = Application.OpenForms.OfType<FrmInputBox>().Single();
             Type(box, "textBoxX1", "Cabang Timur");
             Footer(box, "elRichPanel1", "headerButton2");
-            Assert.Contains("Cabang Timur", Field<Klik.Windows.Forms.v1.EntryLib.ELComboBox>(u, "cbocabang").Items.Cast<object>().Select(i => i.ToString()));
-            Type(u, "txtusername", "budi");
-            Type(u, "cboadmintype", "Admin");
+            Assert.Equal("Admin", Field<Control>(u, "cboadmintype").Text);
+            Assert.Equal("Pusat", Field<Control>(u, "cbocabang").Text);
+            Type(u, "cbocabang", "Cabang Timur");
             Type(u, "txtpassword", "rahasia");
             Type(u, "txtnamalengkap", "Budi S");
             Footer(u, "elRichPanel1", "headerButton2");
             int row = grid.Rows.Cast<DataGridViewRow>().Single(r => "budi".Equals(r.Cells["Username"].Value)).Index;
 
+            Assert.Equal("Cabang Timur", Db.Value("select cabang from tbluser where username = 'budi'"));
             Call(f, "dataGridViewX1_CellClick", null, new DataGridViewCellEventArgs(0, row));
-            Call(f, "buttonItem3_Click", null, null);
+            Menu(grid, "Edit");
             u = Application.OpenForms.OfType<FrmInputUser>().Single();
             Assert.Equal("Budi S", Field<Control>(u, "txtnamalengkap").Text);
             Type(u, "txtnamalengkap", "Budi Santoso");
             Footer(u, "elRichPanel1", "headerButton2");
             Assert.Equal("Budi Santoso", Db.Value("select \"nama lengkap\" from tbluser where username = 'budi'"));
 
-            Call(f, "buttonItem2_Click", null, null);
+            Menu(grid, "Delete");
             Assert.Equal(new object[] { "budi", "Admin", "rahasia", "Budi Santoso" },
                 Db.Rows("select username, \"admin type\", password, \"nama lengkap\" from bin_tbluser")[0].ItemArray);
             Assert.Equal(0L, Db.Value("select count(*) from tbluser where username = 'budi'"));
@@ -173,7 +177,7 @@ namespace Retail_Bangunan.Tests
             Assert.Equal(2, ((System.Collections.IList)grid.DataSource).Count);
             Assert.False(grid.Columns[2].Visible);
             Db.Run("insert into tbluser (username) values ('tono')");
-            Call(f, "buttonItem5_Click", null, null);
+            Menu(grid, "Refresh");
             Assert.Equal(3, ((System.Collections.IList)grid.DataSource).Count);
         }
 

@@ -62,6 +62,15 @@ namespace Retail_Bangunan.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        /// <summary>Opens the control's right-click menu and clicks its entry with that text.</summary>
+        protected static void Menu(Control control, string text)
+        {
+            control.ContextMenuStrip.Show(control, System.Drawing.Point.Empty);
+            ToolStripItem item = control.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == text);
+            control.ContextMenuStrip.Close();
+            item.PerformClick();
+        }
+
         protected static T Field<T>(object target, string name) =>
             (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);
 
