@@ -44,8 +44,22 @@ namespace Retail_Bangunan.Set_Report
             base.Close();
         }
 
+        /// <summary>
+        /// The payables between the two dates with the supplier's name, summed per supplier when
+        /// Grouping is ticked (as Laporan > Hutang shows them), else row by row.
+        /// </summary>
         private void elButton1_Click(object sender, EventArgs e)
         {
+            string sql = "select * from ProfilPerusahaan;";
+            if (this.checkBox1.Checked)
+                sql = sql + "select a.Idsupplier,b.NamaSupplier as Nama,sum(d)as D, sum(k) as K,(sum(d)-sum(k))as Sisa from tbhutang a, tbsupplier b"
+                    + " where a.idsupplier=b.idsupplier and a.tgl between @p0 and @p1 group by a.Idsupplier,b.NamaSupplier order by Namasupplier asc";
+            else
+                sql = sql + "select a.IdTrx,a.Tgl,a.Idsupplier,b.NamaSupplier as Nama,a.D,a.K,a.Keterangan from tbhutang a, tbsupplier b"
+                    + " where a.idsupplier=b.idsupplier and a.tgl between @p0 and @p1 order by a.Tgl,a.IdTrx";
+            frmreport.lembar = "Periode Tgl : " + this.dateTimePicker1.Value.ToString("dd-MMM-yyyy") + " s/d " + this.dateTimePicker2.Value.ToString("dd-MMM-yyyy");
+            new frmreport("Hutang", ClsSetting.Jalankan(sql, this.dateTimePicker1.Value.Date, this.dateTimePicker2.Value.Date)).Show();
+            base.Close();
         }
 
         protected override void Dispose(bool disposing)

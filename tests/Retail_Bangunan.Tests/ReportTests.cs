@@ -132,10 +132,26 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
-        public void DebtPerPeriodScreenOpens()
+        public void DebtPerPeriodListsThePeriodsPayablesRowByRowOrPerSupplier()
         {
+            Db.Run("insert into tbsupplier (idsupplier, namasupplier) values ('S1', 'PT Baja'), ('S2', 'CV Kayu');"
+                + " insert into tbhutang (idtrx, idsupplier, tgl, d, k) values ('H1', 'S1', '2025-03-01', 500, 0), ('H2', 'S1', '2025-03-31', 0, 200),"
+                + " ('H3', 'S2', '2025-03-15', 100, 0), ('H4', 'S1', '2025-04-01', 900, 0), ('H5', 'S2', '2025-02-28', 700, 0)");
             Call(Main, "buttonItem65_Click", null, null);
-            Assert.True(Opened<Set_Report.frmhutang>().Visible);
+            var f = Opened<Set_Report.frmhutang>();
+            Dates(f, new DateTime(2025, 3, 1), new DateTime(2025, 3, 31));
+            Call(f, "elButton1_Click", null, null);
+            Assert.True(f.IsDisposed);
+            Assert.Equal(new[] { "H1", "H3", "H2" }, Column(Received("Hutang"), "idtrx"));
+
+            Call(Main, "buttonItem65_Click", null, null);
+            f = Opened<Set_Report.frmhutang>();
+            Dates(f, new DateTime(2025, 3, 1), new DateTime(2025, 3, 31));
+            Field<CheckBox>(f, "checkBox1").Checked = true;
+            Call(f, "elButton1_Click", null, null);
+            DataTable h = Received("Hutang");
+            Assert.Equal(new[] { "CV Kayu", "PT Baja" }, Column(h, "nama"));
+            Assert.Equal(new[] { "100", "300" }, Column(h, "sisa"));
         }
 
         static void Trade(string table, string id, string when, decimal total, string extra = "") =>
