@@ -1206,7 +1206,7 @@ namespace Retail_Bangunan
                 {
                     if (Class.ClsSetting.sMessageBox == "[ Retail System 6.0.1 - GALVARO ]")
                     {
-                        sql = "select a.KodeBarang,a.nama,b.hargahpp,b.hargajualumum,b.hargajualtoko,b.hargajualsales,c.stok";
+                        sql = "select a.KodeBarang,a.nama,b.hargahpp,b.hargajualumum,b.hargajualtoko,b.hargajualsales,c.stok,a.Satuan";
                         sql = sql + " from tbbarang a, tbharga b ,tbstokcabang c where a.KodeBarang=b.KodeBarang and b.KodeBarang=c.KodeBarang and c.cabang='" + EscapeSql(Class.ClsSetting.pCabang) + "' and";
                         // The typed text is matched against both the barcode and the item code.
                         this.sql = this.sql + " a.kodebarang in (select kodebarang from tbbarang where kodebarcode='" + EscapeSql(txtkodebarang.Text) + "'";

@@ -48,14 +48,14 @@ namespace Retail_Bangunan.Master
                 // tbstokcabang or tbstok.
                 if (ClsSetting.sMessageBox == "[ Retail System 6.0.1 - HR ]")
                 {
-                    sql = "select a.KodeBarang,a.nama,b.hargahpp,b.hargajualumum,b.hargajualtoko,b.hargajualsales,c.stok";
+                    sql = "select a.KodeBarang,a.nama,b.hargahpp,b.hargajualumum,b.hargajualtoko,b.hargajualsales,c.stok,b.hargabeli";
                     // The item is matched by either its barcode or its code. Only the first
                     // returned row is used.
                     sql += " from tbbarang a, tbharga b, tbstokcabang c where a.KodeBarang=b.KodeBarang and b.KodeBarang=c.KodeBarang and a.KodeBarang in (select kodebarang from tbbarang where kodebarcode='" + Kutip(txtkodebarang.Text) + "' or kodebarang='" + Kutip(txtkodebarang.Text) + "' )";
                 }
                 else
                 {
-                    sql = "select a.KodeBarang,a.nama,b.hargahpp,b.hargajualumum,b.hargajualtoko,b.hargajualsales,c.stok";
+                    sql = "select a.KodeBarang,a.nama,b.hargahpp,b.hargajualumum,b.hargajualtoko,b.hargajualsales,c.stok,b.hargabeli";
                     sql += " from tbbarang a, tbharga b, tbstok c where a.KodeBarang=b.KodeBarang and b.KodeBarang=c.KodeBarang and a.KodeBarang in (select kodebarang from tbbarang where kodebarcode='" + Kutip(txtkodebarang.Text) + "' or kodebarang='" + Kutip(txtkodebarang.Text) + "' )";
 
                 }

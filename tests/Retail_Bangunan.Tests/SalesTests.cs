@@ -245,11 +245,15 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
-        public void TheBranchEditionSavesToTheBranchTables()
+        public void TheBranchEditionShowsTheUnitGivesThePromoAndSavesToTheBranchTables()
         {
             ClsSetting.sMessageBox = "[ Retail System 6.0.1 - GALVARO ]";
+            Db.Run("insert into tbpromo values ('B1', current_date - 1, current_date + 1, 'Hemat', 1000, 2)");
             var f = Open();
+            Set(f, "txtkodebarang", "B1");
+            Assert.Equal("Sak", Text(f, "lblsatuan"));
             Add(f, "B1", "2");
+            Assert.Equal("119000", Cart(f).Rows[0]["Subtotal"]);
             Pay(f, "120000", DialogResult.No);
             string id = "PJ-" + ClsSetting.xTahun + "-00001";
             Assert.Equal("Pusat", Db.Value("select cabang from tbpenjualancabang where idtrx = '" + id + "'"));

@@ -132,6 +132,7 @@ namespace Retail_Bangunan.Tests
             Call(f, "btncariobat_Click", null, null);
             Pick("B001");
             Assert.Equal("60000", Box(f, "txthju").Text);
+            Assert.Equal("50000", Box(f, "txthargabeli").Text);
             Box(f, "txthjub").Text = "61000";
             Box(f, "txthargabeli").Text = "51000";
             Save(f);
