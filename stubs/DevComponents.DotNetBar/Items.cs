@@ -54,7 +54,7 @@ namespace DevComponents.DotNetBar
                 foreach (ToolStripItem subItem in item.SubItems)
                 {
                     ToolStripItem source = subItem;
-                    menu.Items.Add(source.Text, source.Image, delegate { source.PerformClick(); }).Enabled = source.Enabled;
+                    menu.Items.Add(source.Text, source.Image, delegate { source.PerformClick(); });
                 }
                 e.Cancel = menu.Items.Count == 0;
             };
