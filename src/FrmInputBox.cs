@@ -47,7 +47,7 @@ namespace Retail_Bangunan
                 }
                 catch (Exception ex)
                 {
-                    ex.ToString();
+                    Class.ClsSetting.setMessageBox("Data GAGAL Disimpan\n" + ex.Message, 0);
                 }
             }
         }
@@ -58,7 +58,7 @@ namespace Retail_Bangunan
             {
                 TbSatuan tbSatuan = new TbSatuan();
                 TbSatuanService tbSatuanService = new TbSatuanService();
-                TList<TbSatuan> lTbSatuan = tbSatuanService.Find("satuan LIKE " + textBoxX1.Text);
+                TList<TbSatuan> lTbSatuan = tbSatuanService.Find("satuan=" + textBoxX1.Text);
 
                 if (lTbSatuan.Count >= 1)
                 {
@@ -75,7 +75,7 @@ namespace Retail_Bangunan
             {
                 TbCabang tbCabang = new TbCabang();
                 TbCabangService tbCabangService = new TbCabangService();
-                TList<TbCabang> lTbCabang = tbCabangService.Find("Cabang LIKE " + textBoxX1.Text);
+                TList<TbCabang> lTbCabang = tbCabangService.Find("Cabang=" + textBoxX1.Text);
 
                 if (lTbCabang.Count >= 1)
                 {
@@ -92,7 +92,7 @@ namespace Retail_Bangunan
             {
                 TbJenisKas tbJenisKas = new TbJenisKas();
                 TbJenisKasService tbJenisKasService = new TbJenisKasService();
-                TList<TbJenisKas> lTbJenisKas = tbJenisKasService.Find("JenisKas LIKE " + textBoxX1.Text);
+                TList<TbJenisKas> lTbJenisKas = tbJenisKasService.Find("JenisKas=" + textBoxX1.Text);
 
                 if (lTbJenisKas.Count >= 1)
                 {
@@ -109,7 +109,7 @@ namespace Retail_Bangunan
             {
                 TbKategori tbKategori = new TbKategori();
                 TbKategoriService tbKategoriService = new TbKategoriService();
-                TList<TbKategori> lTbKategori = tbKategoriService.Find("Kategori LIKE " + textBoxX1.Text);
+                TList<TbKategori> lTbKategori = tbKategoriService.Find("Kategori=" + textBoxX1.Text);
 
                 if (lTbKategori.Count >= 1)
                 {
@@ -126,7 +126,7 @@ namespace Retail_Bangunan
             {
                 AdminType admin = new AdminType();
                 AdminTypeService adminService = new AdminTypeService();
-                TList<AdminType> lAdmin = adminService.Find("AdminType LIKE " + textBoxX1.Text);
+                TList<AdminType> lAdmin = adminService.Find("AdminType=" + textBoxX1.Text);
 
                 if (lAdmin.Count >= 1)
                 {
@@ -143,7 +143,7 @@ namespace Retail_Bangunan
             {
                 TbBank tbBnk = new TbBank();
                 TbBankService tbBnkService = new TbBankService();
-                TList<TbBank> lTbBnk = tbBnkService.Find("bank LIKE " + textBoxX1.Text);
+                TList<TbBank> lTbBnk = tbBnkService.Find("bank=" + textBoxX1.Text);
 
                 if (lTbBnk.Count >= 1)
                 {
@@ -165,7 +165,7 @@ namespace Retail_Bangunan
                     DataSet dsInsert = Class.ClsSetting.setReport(dst, strInsert);
                     Beban_Biaya.frmentrybiaya.frmentrybiaya_.setcombo();
                 }
-                catch { }
+                catch { throw; }
             }
         }
 
@@ -244,7 +244,7 @@ namespace Retail_Bangunan
         {
             if (e.KeyCode == Keys.F5)
             {
-                Simpan();
+                elRichPanel1_FooterButtonClick(sender, new Klik.Windows.Forms.v1.Common.HeaderButtonClickEventArgs(headerButton2));
                 e.Handled = true;
             }
             else if (e.KeyCode == Keys.Escape)

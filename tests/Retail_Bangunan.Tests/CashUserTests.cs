@@ -112,12 +112,13 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
-        public void TheInputBoxRefusesAnEmptyValueAndOneAlreadyThere()
+        public void TheInputBoxRefusesAnEmptyValueAndOneAlreadyThereByButtonOrF5()
         {
-            Dialogs.Answer(DialogResult.OK, DialogResult.OK);
+            Dialogs.Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK);
             var f = OpenCashInBank();
             var box = OpenBankBox(f);
             Footer(box, "elRichPanel1", "headerButton2");
+            Call(box, "FrmInputBox_KeyDown", null, new KeyEventArgs(Keys.F5));
             Assert.False(box.IsDisposed);
             Type(box, "textBoxX1", "BCA");
             Footer(box, "elRichPanel1", "headerButton2");
@@ -127,7 +128,12 @@ namespace Retail_Bangunan.Tests
             Type(box, "textBoxX1", "bca");
             Footer(box, "elRichPanel1", "headerButton2");
             Assert.Equal(1L, Db.Value("select count(*) from tbbank"));
-            Assert.Equal(new[] { "Masukan Data Field", "Bank Sudah Ada. Please check it Dan Rubah!" }, Dialogs.Seen);
+            Assert.Equal(new[] { "Masukan Data Field", "Masukan Data Field", "Bank Sudah Ada. Please check it Dan Rubah!" }, Dialogs.Seen);
+
+            box = OpenBankBox(f);
+            Type(box, "textBoxX1", "B_A");
+            Call(box, "FrmInputBox_KeyDown", null, new KeyEventArgs(Keys.F5));
+            Assert.Equal(new object[] { "B_A", "BCA" }, Db.Rows("select bank from tbbank order by bank").Cast<DataRow>().Select(r => r[0]));
         }
 
         [Fact]
