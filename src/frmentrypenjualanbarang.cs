@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using static Retail_Bangunan.Class.Akuntansi; using Akuntansi = Retail_Bangunan.Class.Akuntansi;
 using DBRetailBangunan.Data;
@@ -253,9 +254,10 @@ namespace Retail_Bangunan
 
         private void CekPromo(string KodeBarang)
         {
-            // The discount is reset before the lookup, so an item without a current promo does not
-            // inherit the previous item's discount.
+            // The discount and the promo amount are reset before the lookup, so an item without a
+            // current promo does not inherit the previous item's discount.
             this.txtdiskon.Text = "0";
+            this.pHargaPromo = 0;
 
 
             // A promo applies when today falls between mulai and sampai inclusive. Only the first
@@ -568,10 +570,10 @@ namespace Retail_Bangunan
                     this.dataGridViewX1.Columns[10].Visible = false;
                     this.dataGridViewX1.Columns[11].Visible = false;
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(ex.Message, Class.ClsSetting.sMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error); }
 
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, Class.ClsSetting.sMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         /// <summary>
@@ -648,7 +650,7 @@ namespace Retail_Bangunan
                 Class.ClsSetting.pKodePenjualan = this.txttemp.Text;
                 this.txtnomerfaktur.Text = this.txttemp.Text;
                 // Round-tripping through a string drops sub-second precision from the timestamp.
-                pent.Tgltrx = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                pent.Tgltrx = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                 pent.IdCustomer = Class.ClsSetting.pKodePelanggan;
                 pent.Jenis = this.txtjenis.Text;
                 pent.Penjualan = this.pTypePenjualan;
@@ -657,7 +659,7 @@ namespace Retail_Bangunan
 
                 if (this.txtjenis.Text == "Kredit")
                 {
-                    pent.TanggalJatuhTempo = DateTime.Parse(this.dateTimePicker1.Value.ToString("MM/dd/yyyy"));
+                    pent.TanggalJatuhTempo = DateTime.Parse(this.dateTimePicker1.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                 }
 
                 pent.Grandtotal = total;
@@ -712,13 +714,16 @@ namespace Retail_Bangunan
                 }
                 this.BuatKodeKas();
 
-                // Unlike the non-branch save, this records the full Bayar amount as cash.
-                Class.ClsSetting.SimpanKas(txttemp.Text, pent.IdTrx, "Pemasukan", "Penjualan", decimal.Parse(pent.Bayar.ToString()), 0, "Pemasukan Dari Penjualan No " + pent.IdTrx);
+                // As in the non-branch save, cash is recorded as at most the sale total.
+                Class.ClsSetting.SimpanKas(txttemp.Text, pent.IdTrx, "Pemasukan", "Penjualan", Math.Min(decimal.Parse(pent.Bayar.ToString()), this.total), 0, "Pemasukan Dari Penjualan No " + pent.IdTrx);
 
                 this.DataKosong();
                 MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Data GAGAL Disimpan\n" + ex.ToString(), Class.ClsSetting.sMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void SimpanData()
@@ -735,12 +740,12 @@ namespace Retail_Bangunan
             try
             {
                 this.BuatKode();
-                string tgl = DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss");
-                DateTime tgl2 = DateTime.Parse(tgl);
+                string tgl = DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
+                DateTime tgl2 = DateTime.Parse(tgl, CultureInfo.InvariantCulture);
                 pent.IdTrx = this.txttemp.Text;
                 Class.ClsSetting.pKodePenjualan = this.txttemp.Text;
                 this.txtnomerfaktur.Text = this.txttemp.Text;
-                pent.Tgltrx = DateTime.Parse(tgl);
+                pent.Tgltrx = DateTime.Parse(tgl, CultureInfo.InvariantCulture);
                 pent.IdCustomer = Class.ClsSetting.pKodePelanggan;
                 pent.Jenis = this.txtjenis.Text;
                 pent.Penjualan = this.pTypePenjualan;
@@ -751,7 +756,7 @@ namespace Retail_Bangunan
                 if (this.txtjenis.Text == "Kredit")
                 {
 
-                    pent.TanggalJatuhTempo = DateTime.Parse(this.dateTimePicker1.Value.ToString("MM/dd/yyyy"));
+                    pent.TanggalJatuhTempo = DateTime.Parse(this.dateTimePicker1.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
 
                 }
                 pent.Grandtotal = total;
@@ -784,7 +789,8 @@ namespace Retail_Bangunan
                 if (Class.ClsSetting.pModulAkuntansi == true)
                 {
                     // The journal note also reads txttemp, so it must stay ahead of the detail
-                    // loop for the same reason.
+                    // loop for the same reason. A parked sale's entry gives way to the completed sale's.
+                    if (this.pSementara == true) Class.ClsSetting.Jalankan("delete from TBAK_Jurnal where Keterangan = @p0", "Penjualan-" + cbosatuan.Text);
                     this.SimpanJurnalUmum(this.txtjenis.Text, this.total, "Penjualan-" + txttemp.Text);
                 }
                 if (this.pSementara == false)
@@ -889,12 +895,12 @@ namespace Retail_Bangunan
                 if (this.pSementara == false)
                 {
                     this.BuatKode();
-                    string tgl = DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss");
-                    DateTime tgl2 = DateTime.Parse(tgl);
+                    string tgl = DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
+                    DateTime tgl2 = DateTime.Parse(tgl, CultureInfo.InvariantCulture);
                     pent.IdTrx = this.txttemp.Text;
                     Class.ClsSetting.pKodePenjualan = this.txttemp.Text;
                     this.txtnomerfaktur.Text = this.txttemp.Text;
-                    pent.Tgltrx = DateTime.Parse(tgl);
+                    pent.Tgltrx = DateTime.Parse(tgl, CultureInfo.InvariantCulture);
                     pent.IdCustomer = Class.ClsSetting.pKodePelanggan;
                     pent.Jenis = this.txtjenis.Text;
                     pent.Penjualan = this.pTypePenjualan;
@@ -907,7 +913,7 @@ namespace Retail_Bangunan
                     if (this.txtjenis.Text == "Kredit")
                     {
 
-                        pent.TanggalJatuhTempo = DateTime.Parse(this.dateTimePicker1.Value.ToString("MM/dd/yyyy"));
+                        pent.TanggalJatuhTempo = DateTime.Parse(this.dateTimePicker1.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
 
                     }
                     pent.Grandtotal = total;
@@ -1106,10 +1112,10 @@ namespace Retail_Bangunan
                 // 500,000 with 200,000 paid records 300,000 on the debit side and 0 on the credit
                 // side.
                 hent.D = total - decimal.Parse(this.txtbayarbayar.Text);
-                hent.TglJatuhTempo = DateTime.Parse(dateTimePicker1.Value.ToString("MM/dd/yyyy"));
+                hent.TglJatuhTempo = DateTime.Parse(dateTimePicker1.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                 hent.K = 0;
                 hent.IdCustomer = Class.ClsSetting.pKodePelanggan;
-                hent.Tgl = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+                hent.Tgl = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                 hent.Input = Class.ClsSetting.sUserFullname;
                 hent.Keterangan = "Penjualan " +Class.ClsSetting.pKodePenjualan +"-"+Class.ClsSetting.sUserFullname;
                 hservis.Insert(hent);
@@ -1323,10 +1329,10 @@ namespace Retail_Bangunan
             {
                 if (e.HeaderButton == this.headerButton2)
                 {
-                    // Shipping cost is added to total when the payment panel opens, and Escape (in
-                    // the KeyDown handler) subtracts it again. Each opening has to be paired with
-                    // one Escape, or the cost builds up.
-                    total = total + decimal.Parse(txtongkoskirim.Text);
+                    // Shipping cost is added to total when the payment panel opens (not again while it
+                    // is open), and Escape (in the KeyDown handler) subtracts it again when it closes
+                    // the panel.
+                    if (elGroupBox1.Visible == false) total = total + decimal.Parse(txtongkoskirim.Text);
                     elGroupBox1.Visible = true;
                     if (total != 0)
                     {
@@ -1410,6 +1416,7 @@ namespace Retail_Bangunan
                     // total before the row is removed.
                     pPengurang = decimal.Parse(test.ItemArray[9].ToString());
                     Hitungkurang();
+                    pPengurang = 0;
                     test.Delete();
 
                     dt.TJual.AcceptChanges();
@@ -1489,7 +1496,7 @@ namespace Retail_Bangunan
             {
                 // The F5 shortcut does the same as the save footer button and adds shipping to
                 // total in the same way.
-                total = total + decimal.Parse(txtongkoskirim.Text);
+                if (elGroupBox1.Visible == false) total = total + decimal.Parse(txtongkoskirim.Text);
                 elGroupBox1.Visible = true;
                 if (total != 0)
                 {
@@ -1513,6 +1520,7 @@ namespace Retail_Bangunan
             {
                 if (e.KeyCode == Keys.Escape)
                 {
+                    if (this.elGroupBox1.Visible == false) return;
                     this.elGroupBox1.Visible = false;
                     // Reverses the shipping cost added when the payment panel was opened.
                     total = total - decimal.Parse(txtongkoskirim.Text);

@@ -1,5 +1,8 @@
+using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Retail_Bangunan.Class;
 using Xunit;
@@ -147,12 +150,16 @@ namespace Retail_Bangunan.Tests
             Add(f, "B1", "2");
             Add(f, "B1", "3");
             Assert.Equal("299000", Cart(f).Rows[0]["Subtotal"]);
+            Add(f, "B10", "3");
+            Assert.Equal("45000", Cart(f).Rows[1]["Subtotal"]);
         }
 
         [Fact]
-        public void RemovingALineTakesItsSubtotalOffTheTotalAndANewCartStartsEmpty()
+        public void RemovingALineTakesItsSubtotalOffTheTotalOnceAndANewCartStartsEmpty()
         {
             var f = Open();
+            Add(f, "B1", "2");
+            Hold(f);
             Add(f, "B10", "2");
             Add(f, "B1", "1");
             var grid = Field<DataGridView>(f, "dataGridViewX1");
@@ -163,6 +170,10 @@ namespace Retail_Bangunan.Tests
             Call(f, "elButton2_Click", null, null);
             Assert.Equal("B10", Cart(f).Rows.Cast<System.Data.DataRow>().Single()["KodeBarang"]);
             Assert.Equal(30000m, Total(f));
+            var queue = Field<ComboBox>(f, "cbosatuan");
+            queue.Text = queue.Items[0].ToString();
+            Call(f, "buttonX4_Click", null, null);
+            Assert.Equal(120000m, Total(f));
 
             Call(f, "buttonX3_Click", null, null);
             Assert.Empty(Cart(f).Rows);
@@ -207,8 +218,9 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
-        public void AHeldSaleIsReloadedFromTheQueueAndPaidUnderANewNumber()
+        public void AHeldSaleIsReloadedFromTheQueueAndPaidUnderANewNumberWithOneJournalEntry()
         {
+            ClsSetting.pModulAkuntansi = true;
             var f = Open();
             Add(f, "B1", "2");
             Hold(f);
@@ -224,6 +236,27 @@ namespace Retail_Bangunan.Tests
             Assert.Equal(0L, Db.Value("select count(*) from tbpenjualan_antri"));
             Assert.Equal(2L, Db.Value("select count(*) from tbpenjualandetil where idtrx = 'PJ-" + ClsSetting.xTahun + "-00002'"));
             Assert.Equal(18m, Db.Value("select stok from tbstok where kodebarang = 'B1'"));
+            Assert.Equal(135000m, Db.Value("select sum(debet) from tbak_jurnal"));
+        }
+
+        [Fact]
+        public void OnADayFirstMachineASaleIsDatedTodayAndItsShippingCountsOnceHoweverOftenThePaymentOpens()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                var f = Open();
+                Add(f, "B1", "1");
+                Set(f, "txtongkoskirim", "5000");
+                foreach (Keys key in new[] { Keys.F5, Keys.F5, Keys.Escape, Keys.Escape, Keys.Escape })
+                    Call(f, "frmentrypenjualanbarang_KeyDown", null, new KeyEventArgs(key));
+                Pay(f, "70000", DialogResult.No);
+                System.Data.DataRow sale = Db.Rows("select grandtotal, tgltrx from tbpenjualan")[0];
+                Assert.Equal(65000m, sale["grandtotal"]);
+                Assert.Equal(DateTime.Today, ((DateTime)sale["tgltrx"]).Date);
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
         }
 
         [Fact]
@@ -262,6 +295,14 @@ namespace Retail_Bangunan.Tests
             Assert.Equal(20m, Db.Value("select stok from tbstok where kodebarang = 'B1'"));
             Assert.Equal(0L, Db.Value("select count(*) from tbpenjualan"));
             Assert.Equal(1L, Db.Value("select count(*) from tbmutasicabang"));
+            Assert.Equal(119000m, Db.Value("select pemasukan from tbkas where idtrx = '" + id + "'"));
+
+            Add(f, "B1", "1");
+            Call(f, "frmentrypenjualanbarang_KeyDown", null, new KeyEventArgs(Keys.F5));
+            Set(f, "txtbayarbayar", "x");
+            Dialogs.Answer(DialogResult.OK);
+            Call(f, "txtbayarbayar_KeyPress", null, new KeyPressEventArgs('\r'));
+            Assert.StartsWith("Data GAGAL Disimpan", Dialogs.Seen.Last());
         }
     }
 }
