@@ -58,7 +58,7 @@ namespace Retail_Bangunan
             }
             catch (Exception er)
             {
-                er.ToString();
+                ClsSetting.setMessageBox(er.Message, 0);
             }
 
         }
@@ -119,7 +119,7 @@ namespace Retail_Bangunan
             // warning.
             if (Class.ClsSetting.No3 == "1")
             {
-                if (dataGridViewX1.RowCount > 0 || e.RowIndex < 1)
+                if (dataGridViewX1.RowCount > 0 && e.RowIndex >= 0)
                 {
                     try
                     {

@@ -129,6 +129,7 @@ namespace Retail_Bangunan
         /// </summary>
         private void dataGridViewX1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (sSelect == "Barang Pembelian")
             {
                 // The calling screen is reached through a static field on its own class, so that
