@@ -63,8 +63,8 @@ namespace Retail_Bangunan.Master
                 if (ds.Tables[0].Rows.Count >0)
                 {
 
-                    // SimpanData uses this shared code as its key, not the text box. When no row
-                    // matches it keeps the previous item's code.
+                    // SimpanData's update uses this shared code as its key, not the text box. When no
+                    // row matches it keeps the previous item's code, so the insert takes the typed one.
                     ClsSetting.pKodeObat = ds.Tables[0].Rows[0]["KodeBarang"].ToString();
                     txtnamabarang.Text = ds.Tables[0].Rows[0]["Nama"].ToString();
                     txtnamabarang.Enabled = false;
@@ -86,9 +86,9 @@ namespace Retail_Bangunan.Master
                     txthjs.Text = "0";
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -136,9 +136,8 @@ namespace Retail_Bangunan.Master
                             sql += " [HargajualSales] = " + Angka(txthjsb.Text) + ",";
                         }
                         // Every optional column above ends with a comma because this column always
-                        // follows. In a custom format "/" becomes the current culture's date
-                        // separator.
-                        sql += " [TanggalUpdate] = '" + DateTime.Now.ToString("MM/dd/yyyy") + "'";
+                        // follows. The invariant culture keeps "/" as the date separator.
+                        sql += " [TanggalUpdate] = '" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "'";
                         sql += " WHERE [KodeBarang] = '" + Kutip(ClsSetting.pKodeObat) + "'";
                     }
                     else
@@ -161,7 +160,7 @@ namespace Retail_Bangunan.Master
                         {
                             sql += " [HargajualSales] = " + Angka(txthjsb.Text) + ",";
                         }
-                        sql += " [TanggalUpdate] = '" + DateTime.Now.ToString("MM/dd/yyyy") + "'";
+                        sql += " [TanggalUpdate] = '" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "'";
                         sql += " WHERE [KodeBarang] = '" + Kutip(ClsSetting.pKodeObat) + "'";   
                     }
                 }
@@ -176,14 +175,14 @@ namespace Retail_Bangunan.Master
                     sql += " ,[HargajualSales]";
                     sql += " ,[TanggalUpdate])";
                     sql += " VALUES";
-                    sql += " ('" + Kutip(ClsSetting.pKodeObat) + "'";
+                    sql += " ('" + Kutip(txtkodebarang.Text) + "'";
                     sql += " ," + Angka(txthargabeli.Text);
                     // A new record starts with HPP 0, whatever the check box says.
                     sql += " ,0";
                     sql += " ," + Angka(txthjub.Text);
                     sql += " ," + Angka(txthjtb.Text);
                     sql += " ," + Angka(txthjsb.Text);
-                    sql += " , '" + DateTime.Now.ToString("MM/dd/yyyy") + "')";
+                    sql += " , '" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "')";
                     
 
                 }
@@ -191,8 +190,15 @@ namespace Retail_Bangunan.Master
                 DataKosong();
                 MessageBox.Show("Data Telah DiUpdate", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            catch
+            catch (Exception ex)
             {
+                // A failed update is reported; only an item with no price row falls back to an
+                // insert without its purchase price.
+                if (txtnamabarang.Text != "")
+                {
+                    MessageBox.Show("Data GAGAL Disimpan\n" + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 try
                 {
                     sql = "INSERT INTO [TBHarga]";
@@ -204,19 +210,20 @@ namespace Retail_Bangunan.Master
                     sql += " ,[HargajualSales]";
                     sql += " ,[TanggalUpdate])";
                     sql += " VALUES";
-                    sql += " ('" + Kutip(ClsSetting.pKodeObat) + "'";
+                    sql += " ('" + Kutip(txtkodebarang.Text) + "'";
                     sql += " ,0";
                     sql += " ,0";
                     sql += " ," + Angka(txthjub.Text);
                     sql += " ," + Angka(txthjtb.Text);
                     sql += " ," + Angka(txthjsb.Text);
-                    sql += " , '" + DateTime.Now.ToString("MM/dd/yyyy") + "')";
+                    sql += " , '" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "')";
                     System.Data.DataSet ds = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                     DataKosong();
                     MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                catch
+                catch (Exception ex2)
                 {
+                    MessageBox.Show("Data GAGAL Disimpan\n" + ex2.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

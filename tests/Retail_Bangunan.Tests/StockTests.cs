@@ -163,6 +163,37 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
+        public void ATypedCodeWithoutPricesGetsThemAfterAnotherItemWasLookedUp()
+        {
+            Call(Main, "buttonItem34_Click", null, null);
+            var f = Open<Master.frmsettinghargabarang>();
+            Box(f, "txtkodebarang").Text = "B001";
+            Box(f, "txtkodebarang").Text = "B002";
+            foreach (string box in new[] { "txthargabeli", "txthjub", "txthjtb", "txthjsb" })
+                Box(f, box).Text = "150000";
+            Save(f);
+            Assert.Equal(1L, Db.Value("select count(*) from tbharga where kodebarang = 'B001'"));
+            Assert.Equal(150000m, Db.Value("select hargajualumum from tbharga where kodebarang = 'B002'"));
+        }
+
+        [Fact]
+        public void APriceSaveThatFailsIsReportedAndWritesNoRow()
+        {
+            Call(Main, "buttonItem34_Click", null, null);
+            var f = Open<Master.frmsettinghargabarang>();
+            Box(f, "txtkodebarang").Text = "B001";
+            Box(f, "txthargabeli").Text = "51,000";
+            Save(f);
+            Box(f, "txtkodebarang").Text = "B002";
+            Box(f, "txthargabeli").Text = "150000";
+            Box(f, "txthjub").Text = "200000";
+            Box(f, "txthjtb").Text = "";
+            Save(f);
+            Assert.Equal(2, Dialogs.Seen.Count(s => s.StartsWith("Data GAGAL Disimpan")));
+            Assert.Equal("50000 B001", string.Join(" ", Db.Rows("select hargabeli, kodebarang from tbharga").Cast<System.Data.DataRow>().Select(r => $"{r[0]:0.##} {r[1]}")));
+        }
+
+        [Fact]
         public void BarcodeFindsAnItemGivesItAnEan13SavesAndPrintsIt()
         {
             Call(Main, "buttonItem36_Click", null, null);
