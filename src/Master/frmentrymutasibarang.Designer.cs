@@ -87,12 +87,12 @@ namespace Retail_Bangunan.Master
                 {
                     sisa = decimal.Parse(ds.Tables[0].Rows[0]["Stok"].ToString());
                     sisa = sisa - pKurang + pTambah;
-                    sql = "update TbStokCabang set Stok=" + sisa + " where KodeBarang='" + EscapeSql(pKodebarang) + "' and cabang='" + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "'";
+                    sql = "update TbStokCabang set Stok=@p0 where KodeBarang='" + EscapeSql(pKodebarang) + "' and cabang='" + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "'";
                 }
                 else
                 {
                     sisa = pTambah - pKurang;
-                    sql = "insert into tbstokcabang (KodeBarang,Stok,Cabang)values('" + EscapeSql(pKodebarang) + "'," + sisa + ",'" + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "')";
+                    sql = "insert into tbstokcabang (KodeBarang,Stok,Cabang)values('" + EscapeSql(pKodebarang) + "',@p0,'" + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "')";
                 }
             }
             else
@@ -103,20 +103,30 @@ namespace Retail_Bangunan.Master
                 {
                     sisa = decimal.Parse(Stok[0].Stok.ToString());
                     sisa = sisa - pKurang + pTambah;
-                    sql = "update TbStok set Stok=" + sisa + " where KodeBarang='" + EscapeSql(pKodebarang) + "'";
+                    sql = "update TbStok set Stok=@p0 where KodeBarang='" + EscapeSql(pKodebarang) + "'";
                 }
                 else
                 {
                     sisa = pTambah - pKurang;
-                    sql = "insert into tbstok (KodeBarang,Stok)values('" + EscapeSql(pKodebarang) + "'," + sisa + ")";
+                    sql = "insert into tbstok (KodeBarang,Stok)values('" + EscapeSql(pKodebarang) + "',@p0)";
                 }
             }
 
-            System.Data.DataSet dss = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(System.Data.CommandType.Text, sql);
+            System.Data.DataSet dss = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(sql, sisa);
         }
 
         private void SimpanData()
         {
+            decimal jumlah;
+            // A movement needs an item code and a number in both quantity boxes.
+            if (this.txtkodebarang.Text == "" || !decimal.TryParse(this.k.Text, out jumlah) || !decimal.TryParse(this.d.Text, out jumlah))
+            {
+                Retail_Bangunan.Class.ClsSetting.setEmptyField("Masukan Kode Barang dan Jumlah Mutasi");
+                return;
+            }
+            // The stock and its movement are saved together or not at all.
+            using (System.Transactions.TransactionScope scope = new System.Transactions.TransactionScope())
+            {
             Updatestok(this.txtkodebarang.Text, decimal.Parse(this.k.Text), decimal.Parse(this.d.Text));
             BuatKodeMutasi();
             Stok = Stok + decimal.Parse(d.Text) - decimal.Parse(k.Text);
@@ -135,12 +145,12 @@ namespace Retail_Bangunan.Master
                 sql = sql + " ,[Keterangan])";
                 sql = sql + " VALUES";
                 sql = sql + " ('" + EscapeSql(this.txttemp.Text) + "'";
-                sql = sql + " ,'" + System.DateTime.Now.ToString("MM/dd/yyyy") + "'";
+                sql = sql + " ,'" + System.DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 sql = sql + " ,'" + EscapeSql(this.txtkodebarang.Text) + "'";
-                sql = sql + " ," + this.k.Text;
-                sql = sql + " ," + this.d.Text;
-                sql = sql + " ," + sisa;
-                sql = sql + " ," + HPP + ",'" + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "'";
+                sql = sql + " ,@p0";
+                sql = sql + " ,@p1";
+                sql = sql + " ,@p2";
+                sql = sql + " ,@p3,'" + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "'";
                 sql = sql + " ,'Mutasi " + System.DateTime.Now.ToString("dd/MM/yyy") + " - " + EscapeSql(Retail_Bangunan.Class.ClsSetting.sUserFullname) + " - " + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "-" + EscapeSql(this.txtketerangan.Text) + "')";
             }
             else
@@ -156,16 +166,18 @@ namespace Retail_Bangunan.Master
                 sql = sql + " ,[Keterangan])";
                 sql = sql + " VALUES";
                 sql = sql + " ('" + EscapeSql(this.txttemp.Text) + "'";
-                sql = sql + " ,'" + System.DateTime.Now.ToString("MM/dd/yyyy") + "'";
+                sql = sql + " ,'" + System.DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 sql = sql + " ,'" + EscapeSql(this.txtkodebarang.Text) + "'";
-                sql = sql + " ," + this.k.Text;
-                sql = sql + " ," + this.d.Text;
-                sql = sql + " ," + sisa;
-                sql = sql + " ," + HPP;
+                sql = sql + " ,@p0";
+                sql = sql + " ,@p1";
+                sql = sql + " ,@p2";
+                sql = sql + " ,@p3";
                 sql = sql + " ,'Mutasi " + System.DateTime.Now.ToString("dd/MM/yyy") + " - " + EscapeSql(Retail_Bangunan.Class.ClsSetting.sUserFullname) + " - " + EscapeSql(this.txtketerangan.Text) + "')";
 
             }
-            ds = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(System.Data.CommandType.Text, sql);
+            ds = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(sql, decimal.Parse(this.k.Text), decimal.Parse(this.d.Text), sisa, HPP);
+            scope.Complete();
+            }
             DataKosong();
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -187,6 +199,8 @@ namespace Retail_Bangunan.Master
         {
             this.k.Text = "0";
             this.d.Text = "0";
+            HPP = 0;
+            Stok = 0;
             try
             {
                 if (Retail_Bangunan.Class.ClsSetting.sMessageBox == "[ Retail System 6.0.1 - HR ]")
@@ -213,7 +227,10 @@ namespace Retail_Bangunan.Master
                 else
                 { this.txtnamabarang.Text = ""; }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Retail_Bangunan.Class.ClsSetting.sMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
 

@@ -52,6 +52,13 @@ namespace Retail_Bangunan.Master
         }
         private void Simpan()
         {
+            decimal nilai;
+            // A code that found no item leaves the stock box empty; the count must be a number.
+            if (!Decimal.TryParse(txtstokobat.Text, out nilai) || !Decimal.TryParse(txtstoknyata.Text, out nilai))
+            {
+                ClsSetting.setEmptyField("Masukan Kode Barang dan Stok Nyata");
+                return;
+            }
             // Both branches write the movement before setting the stock. Example: recorded 10,
             // counted 7 gives selisih -3, so Masuk 0, Keluar 10 - 7 = 3 and final 7. Counted 12
             // gives Masuk 2, Keluar 0 and final 12.
@@ -93,12 +100,12 @@ namespace Retail_Bangunan.Master
                 sql += " ('" + EscapeSql(txttemp.Text) + "'";
                 // Tanggal is written month first. The note text below uses a day-first date
                 // instead.
-                sql += " ,'" + DateTime.Now.ToString("MM/dd/yyyy") + "'";
+                sql += " ,'" + DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 sql += " ,'" + EscapeSql(pKodeBarang) + "'";
-                sql += " ," + Keluar;
-                sql += " ," + Masuk;
-                sql += " ," + pStokAkhir;
-                sql += " ," + HPP + ",'" + EscapeSql(ClsSetting.pCabang) + "'";
+                sql += " ,@p0";
+                sql += " ,@p1";
+                sql += " ,@p2";
+                sql += " ,@p3,'" + EscapeSql(ClsSetting.pCabang) + "'";
                 sql += " ,'Stok Opname "+DateTime.Now.ToString("dd/MM/yyy")+" - "+EscapeSql(ClsSetting.sUserFullname)+" - "+EscapeSql(ClsSetting.pCabang)+"-"+EscapeSql(textBoxX3.Text)+"')";
             }
             else
@@ -114,15 +121,15 @@ namespace Retail_Bangunan.Master
                 sql += " ,[Keterangan])";
                 sql += " VALUES";
                 sql += " ('" + EscapeSql(txttemp.Text) + "'";
-                sql += " ,'" + DateTime.Now.ToString("MM/dd/yyyy") + "'";
+                sql += " ,'" + DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 sql += " ,'" + EscapeSql(pKodeBarang) + "'";
-                sql += " ," + Keluar;
-                sql += " ," + Masuk;
-                sql += " ," + pStokAkhir;
-                sql += " ," + HPP;
+                sql += " ,@p0";
+                sql += " ,@p1";
+                sql += " ,@p2";
+                sql += " ,@p3";
                 sql += " ,'Stok Opname " + DateTime.Now.ToString("dd/MM/yyy") + " - " + EscapeSql(ClsSetting.sUserFullname) + " - "  + EscapeSql(textBoxX3.Text) + "')";
             }
-            DataSet ds = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+            DataSet ds = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(sql, Keluar, Masuk, pStokAkhir, HPP);
         }
         private void Updatestok(string pKodebarang, decimal pKurang)
         {
@@ -135,18 +142,18 @@ namespace Retail_Bangunan.Master
                 // table is only ever updated.
                 if (da.Tables[0].Rows.Count >= 1)
                 {
-                    sql = "update TbStokCabang set Stok=" + pKurang + " where KodeBarang='" + EscapeSql(pKodebarang) + "' and Cabang='" + EscapeSql(ClsSetting.pCabang) + "'";
+                    sql = "update TbStokCabang set Stok=@p0 where KodeBarang='" + EscapeSql(pKodebarang) + "' and Cabang='" + EscapeSql(ClsSetting.pCabang) + "'";
                 }
                 else
                 {
-                    sql = "Insert into TbStokCabang Values ('" + EscapeSql(pKodebarang) + "'," + pKurang + ",'" + EscapeSql(ClsSetting.pCabang) + "')";
+                    sql = "Insert into TbStokCabang Values ('" + EscapeSql(pKodebarang) + "',@p0,'" + EscapeSql(ClsSetting.pCabang) + "')";
                 }
             }
             else
             {
-                sql = "update TbStok set Stok=" + pKurang + " where KodeBarang='" + EscapeSql(pKodebarang) + "'";
+                sql = "update TbStok set Stok=@p0 where KodeBarang='" + EscapeSql(pKodebarang) + "'";
             }
-            DataSet da1 = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+            DataSet da1 = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(sql, pKurang);
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         private void BuatKodeMutasi()
@@ -220,6 +227,7 @@ namespace Retail_Bangunan.Master
                     txtstoknyata.Text = "0";
                     pHPP = Decimal.Parse(ds.Tables[0].Rows[0]["hargahpp"].ToString());
                     Hitung();
+                    txtselisih.Text = selisih.ToString();
                 }
                 else
                 {
@@ -231,7 +239,12 @@ namespace Retail_Bangunan.Master
                 } 
                 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // A failed lookup leaves no stock to save from.
+                txtstokobat.Text = "";
+                MessageBox.Show(ex.Message, ClsSetting.sMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         private void Hitung()
         {

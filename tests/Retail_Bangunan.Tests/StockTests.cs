@@ -194,6 +194,50 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
+        public void AMovementOrCountWithoutAnItemOrANumberIsRefused()
+        {
+            Call(Main, "buttonItem32_Click_1", null, null);
+            var f = Open<Master.frmentrymutasibarang>();
+            Box(f, "txtkodebarang").Text = "B001";
+            Box(f, "k").Text = "";
+            Save(f);
+            Call(Main, "buttonItem35_Click", null, null);
+            var o = Open<Master.frmstokopname>();
+            Box(o, "txtkodeobat").Text = "B009";
+            Save(o);
+            Assert.Equal(2, Dialogs.Seen.Count);
+            Assert.Equal(10m, Db.Value("select stok from tbstok where kodebarang = 'B001'"));
+            Assert.Equal(0L, Db.Value("select count(*) from tbmutasi"));
+        }
+
+        [Fact]
+        public void UnderACommaDecimalCultureFractionsAreSaved()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID");
+            try
+            {
+                Call(Main, "buttonItem32_Click_1", null, null);
+                var f = Open<Master.frmentrymutasibarang>();
+                Box(f, "txtkodebarang").Text = "B001";
+                Box(f, "d").Text = "2,5";
+                Save(f);
+                Call(Main, "buttonItem35_Click", null, null);
+                var o = Open<Master.frmstokopname>();
+                Box(o, "txtkodeobat").Text = "B001";
+                Box(o, "txtstoknyata").Text = "7,25";
+                Save(o);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(7.25m, Db.Value("select stok from tbstok where kodebarang = 'B001'"));
+            Assert.Equal("0 2.5 12.5|5.25 0 7.25", string.Join("|", Db.Rows("select mutasikeluar, mutasimasuk, mutasiakhir from tbmutasi order by kodemutasi")
+                .Cast<System.Data.DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(v => $"{v:0.##}")))));
+        }
+
+        [Fact]
         public void BarcodeFindsAnItemGivesItAnEan13SavesAndPrintsIt()
         {
             Call(Main, "buttonItem36_Click", null, null);
