@@ -75,7 +75,8 @@ namespace Retail_Bangunan.Master
         }
 
         /// <summary>
-        /// Clears every field, the customer code included, without touching state or search.
+        /// Clears every field, without touching state or search. An edit keeps the customer code
+        /// it saves over.
         /// </summary>
         private void setreset()
         {
@@ -85,7 +86,10 @@ namespace Retail_Bangunan.Master
             txtnamatoko.Text="";
             txtnoktp.Text="";
             txtnotelptoko.Text="";
-            txtnomember.Text = "";
+            if (state == true)
+            {
+                txtnomember.Text = "";
+            }
             costatus.Text = "";
             txtnotelp.Text = "";
             txtsales.Text = "";

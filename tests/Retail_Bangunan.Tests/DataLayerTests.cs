@@ -57,5 +57,19 @@ namespace Retail_Bangunan.Tests
             Assert.Equal("Pelanggan Umum", Db.Value("select Nama from TbCustomer where IdCustomer = 'UMUM'"));
             Assert.Equal(1L, Db.Value("select count(*) from TbCustomer"));
         }
+
+        [Fact]
+        public void ResetWhileEditingACustomerStillSavesOverItsRow()
+        {
+            Master.frmentrycustomer.state = false;
+            Master.frmentrycustomer.search = "UMUM";
+            var entry = new Master.frmentrycustomer();
+            entry.Show();
+            Call(entry, "buttonX10_Click", null, null);
+            Field<Control>(entry, "txtnama").Text = "Pelanggan Umum";
+            Dialogs.Answer(DialogResult.OK);
+            Call(entry, "buttonX11_Click", null, null);
+            Assert.Equal("Pelanggan Umum", Db.Value("select Nama from TbCustomer where IdCustomer = 'UMUM'"));
+        }
     }
 }
