@@ -244,7 +244,8 @@ namespace Retail_Bangunan
         {
             if (e.KeyCode == Keys.F5)
             {
-                elRichPanel1_FooterButtonClick(sender, new Klik.Windows.Forms.v1.Common.HeaderButtonClickEventArgs(headerButton2));
+                if (textBoxX1.Text == "") Class.ClsSetting.setEmptyField("Masukan Data Field");
+                else try { Simpan(); } catch (Exception ex) { Class.ClsSetting.setMessageBox("Data GAGAL Disimpan\n" + ex.Message, 0); }
                 e.Handled = true;
             }
             else if (e.KeyCode == Keys.Escape)
