@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using Klik.Windows.Forms.v1.EntryLib;
 using Retail_Bangunan.Class;
@@ -58,8 +59,8 @@ namespace Retail_Bangunan.AI
             for (int k = 0; k <= dsGol.Tables[0].Rows.Count - 1; k++)
             {
                 xKodeBarang = dsGol.Tables[0].Rows[k]["IDBARANG"].ToString();
-                tgltrx = dsGol.Tables[0].Rows[k]["TGLTRX"].ToString();
-                DateTime d = DateTime.Parse(tgltrx);
+                tgltrx = Convert.ToString(dsGol.Tables[0].Rows[k]["TGLTRX"], CultureInfo.InvariantCulture);
+                DateTime d = DateTime.Parse(tgltrx, CultureInfo.InvariantCulture);
                 iddetil = dsGol.Tables[0].Rows[k]["IDDetil"].ToString();
                 xJumlahBarang = decimal.Parse(dsGol.Tables[0].Rows[k]["penjualan"].ToString());
 
@@ -80,8 +81,8 @@ namespace Retail_Bangunan.AI
 
         void cekpembeliankemaren(string kodebarang, string tgl, string iddetil)
         {
-            // The date is compared as text taken from DataRow.ToString(), so the match depends on
-            // the SQL Server date format agreeing with the client culture.
+            // The sale's date is compared as text written month first (invariant culture), as the
+            // server reads it, whatever the client culture.
             sql = "select * from aipembelian where kodebarang='" + Quote(kodebarang) + "' and tgltrx < '" + Quote(tgl) + "'  order by tgltrx asc";
             DataSet ds = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
             int Rows = ds.Tables[0].Rows.Count;
@@ -102,9 +103,9 @@ namespace Retail_Bangunan.AI
             bool d = Rows < 1;
             if (!d)
             {
-                // Rows come back in no set order, because the query has no ORDER BY, so which
-                // group counts as the first and which as the second is not fixed.
-                sql = "select sum(pembelian) as jumlah,golongan from aipembelian where kodebarang='" + Quote(kodebarang) + "' and tgltrx <= '" + Quote(tgl) + "' group by   kodebarang, golongan";
+                // Groups come in the order of their first purchase, so the group bought first is
+                // the first checked.
+                sql = "select sum(pembelian) as jumlah,golongan from aipembelian where kodebarang='" + Quote(kodebarang) + "' and tgltrx <= '" + Quote(tgl) + "' group by   kodebarang, golongan order by min(tgltrx)";
                 DataSet dsgol = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
                 decimal xJumlah1 = decimal.Parse(dsgol.Tables[0].Rows[0]["jumlah"].ToString());                
@@ -124,9 +125,9 @@ namespace Retail_Bangunan.AI
                 // sale of 31 does not.
                 decimal xs = xJumlah1 - xJumlahPenjualan;
                 d = xs - xJumlah < 0;
-                // This returns when the first group covers the sale. Otherwise, when the item has
-                // exactly two groups, the second group's check below runs, so the line ends with the
-                // second group, or NON if that group cannot cover the sale.
+                // This returns when the first group covers the sale. Otherwise the next groups are
+                // checked in turn below, so the line ends with the first group that covers the sale,
+                // or NON if none does.
                 if (!d) { 
                 sql = "update tbpenjualandetil set golongan='" + Quote(xgolongan) + "' where IDDetil='" + Quote(iddetil) + "'";
                 DataSet ds2 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
@@ -136,14 +137,10 @@ namespace Retail_Bangunan.AI
                 
 
 
-                // Only a second group is checked, and only when the item has exactly two groups;
-                // with three or more, only the first group's check can set the line, and no NON is
-                // written when it fails.
-                d = dsgol.Tables[0].Rows.Count != 2;  
-                if (!d)
+                for (int g = 1; g < dsgol.Tables[0].Rows.Count; g++)
                 {
-                    xJumlah1 = decimal.Parse(dsgol.Tables[0].Rows[1]["jumlah"].ToString());
-                    xgolongan = dsgol.Tables[0].Rows[1]["golongan"].ToString();
+                    xJumlah1 = decimal.Parse(dsgol.Tables[0].Rows[g]["jumlah"].ToString());
+                    xgolongan = dsgol.Tables[0].Rows[g]["golongan"].ToString();
 
                     sql = "select sum(penjualan) as jumlah from aipenjualan where idbarang='" + Quote(kodebarang) + "' and tgltrx <= '" + Quote(tgl) + "' and golongan='" + Quote(xgolongan) + "' group by  idbarang,golongan";
 
@@ -164,17 +161,14 @@ namespace Retail_Bangunan.AI
                         
                         sql = "update tbpenjualandetil set golongan='" + Quote(xgolongan) + "' where IDDetil='" + Quote(iddetil) + "'";
                         DataSet ds2 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
-                        
+                        return;
 
-                    }
-                    else
-                    {
-                        sql = "update tbpenjualandetil set golongan='NON' where IDDetil='" + Quote(iddetil) + "'";
-                        DataSet ds2 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                     }
 
 
                 }
+                sql = "update tbpenjualandetil set golongan='NON' where IDDetil='" + Quote(iddetil) + "'";
+                DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
 
             }

@@ -139,6 +139,35 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
+        public void ProsesChecksEachFurtherGroupInTurnAndTagsNonWhenNoneCovers()
+        {
+            Barang("B1"); Barang("B2");
+            foreach (string kode in new[] { "B1", "B2" })
+            {
+                Beli(kode, 1, "A");
+                Beli(kode, 1, "B");
+            }
+            Beli("B1", 5, "C");
+            Beli("B2", 1, "C");
+            Jual("B1", 3); Jual("B2", 3);
+            Call(Main, "buttonItem69_Click", null, null);
+            Call(Application.OpenForms.OfType<AI.frmai>().Single(), "elButton1_Click", null, null);
+            Assert.Equal("C", Golongan("B1"));
+            Assert.Equal("NON", Golongan("B2"));
+        }
+
+        [Fact]
+        public void ProsesReadsTheSaleDatesUnderADayFirstCulture()
+        {
+            Barang("B1");
+            Beli("B1", 5, "A");
+            Jual("B1", 2);
+            Call(Main, "buttonItem69_Click", null, null);
+            Culture.Run("id-ID", () => Call(Application.OpenForms.OfType<AI.frmai>().Single(), "elButton1_Click", null, null));
+            Assert.Equal("A", Golongan("B1"));
+        }
+
+        [Fact]
         public void GoodsListShowsAistokRefreshesAndHandsTheClickedCodeOn()
         {
             Barang("B1");

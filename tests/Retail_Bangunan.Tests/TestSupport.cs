@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -78,6 +79,18 @@ namespace Retail_Bangunan.Tests
         {
             Dialogs.Stop();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+        }
+    }
+
+    /// <summary>Runs an action under another culture (as a machine with those regional settings), then restores the test's own.</summary>
+    public static class Culture
+    {
+        public static void Run(string name, Action action)
+        {
+            CultureInfo own = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo(name);
+            try { action(); }
+            finally { CultureInfo.CurrentCulture = own; }
         }
     }
 
