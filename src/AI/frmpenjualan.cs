@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Retail_Bangunan.Class;
@@ -229,7 +230,7 @@ namespace Retail_Bangunan.AI
             sql = sql + " where c.Golongan='"+cbosatuan.Text.Replace("'", "''")+"' and a.IDTrx = c.IDTrx and a.IDCustomer=b.IDCustomer and c.IDBARANG=d.KodeBarang and e.kodebarang=c.IDBARANG";
             // Stretches the range to whole days, e.g. 01 to 05 covers 01 at 00:00:00 through 05 at
             // 23:59:59. Both dates are written month first.
-            this.sql = this.sql + " and a.tgltrx between  '" + dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00") + "' and '" + dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59") + "'";
+            this.sql = this.sql + " and a.tgltrx between  '" + dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00", CultureInfo.InvariantCulture) + "' and '" + dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59", CultureInfo.InvariantCulture) + "'";
 
             frmreport.sGolongan = cbosatuan.Text;
             ClsSetting.setReportViewer(false, "PenjualanGolongan", sql);

@@ -7,6 +7,7 @@ namespace Retail_Bangunan.SetReport
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
+    using System.Globalization;
     using System.Windows.Forms;
 
     /// <summary>
@@ -61,7 +62,7 @@ namespace Retail_Bangunan.SetReport
             this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
             // The time parts stretch the range over whole days, so a 01/03 to 31/03 pick covers
             // 01/03 00:00:00 through 31/03 23:59:59.
-            this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbpenjualan where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00") + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59") + "'";
+            this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbpenjualan where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00", CultureInfo.InvariantCulture) + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59", CultureInfo.InvariantCulture) + "'";
             this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
             // isnull(sum(...),0) always yields exactly one row, so this loop reads row 0 and
             // leaves when index reaches 1. If there were several rows, the last one would win.
@@ -73,27 +74,27 @@ namespace Retail_Bangunan.SetReport
                     // Positional insert: the values follow tblr's column order ID, Keterangan, D,
                     // K, as the final select reads them back. Sales go in D (Debet); purchases go
                     // in K (Kredit).
-                    this.sql = "insert into tblr values (1,'Penjualan'," + this.Penjualan + ",0)";
+                    this.sql = "insert into tblr values (1,'Penjualan'," + this.Penjualan.ToString(CultureInfo.InvariantCulture) + ",0)";
                     this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
-                    this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbpembelian where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00") + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59") + "'";
+                    this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbpembelian where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00", CultureInfo.InvariantCulture) + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59", CultureInfo.InvariantCulture) + "'";
                     this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
                     index = 0;
                     while (true)
                     {
                         if (index > (this.dsAgen.Tables[0].Rows.Count - 1))
                         {
-                            this.sql = "insert into tblr values (2,'Pembelian',0," + this.Penjualan + ")";
+                            this.sql = "insert into tblr values (2,'Pembelian',0," + this.Penjualan.ToString(CultureInfo.InvariantCulture) + ")";
                             this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
-                            this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbreturpenjualan where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy") + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy") + "'";
+                            this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbreturpenjualan where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00", CultureInfo.InvariantCulture) + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59", CultureInfo.InvariantCulture) + "'";
                             this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
                             index = 0;
                             while (true)
                             {
                                 if (index > (this.dsAgen.Tables[0].Rows.Count - 1))
                                 {
-                                    this.sql = "insert into tblr values (3,'Retur Penjualan',0," + this.Penjualan + ")";
+                                    this.sql = "insert into tblr values (3,'Retur Penjualan',0," + this.Penjualan.ToString(CultureInfo.InvariantCulture) + ")";
                                     this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
-                                    this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbreturpembelian where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy") + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy") + "'";
+                                    this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbreturpembelian where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00", CultureInfo.InvariantCulture) + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59", CultureInfo.InvariantCulture) + "'";
                                     this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
                                     index = 0;
                                     while (true)
@@ -102,16 +103,17 @@ namespace Retail_Bangunan.SetReport
                                         {
                                             // Purchase returns go in D alongside sales, while
                                             // sales returns (ID 3) go in K alongside purchases.
-                                            this.sql = "insert into tblr values (4,'Retur Pembelian'," + this.Penjualan + ",0)";
+                                            this.sql = "insert into tblr values (4,'Retur Pembelian'," + this.Penjualan.ToString(CultureInfo.InvariantCulture) + ",0)";
                                             this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
-                                            this.sql = "select sum(c.Stok * b.HargaHPP) as Penjualan from tbstok c, tbharga b where c.kodebarang=b.kodebarang";
+                                            this.sql = "select isnull(sum(c.Stok * b.HargaHPP),0) as Penjualan from tbstok c, tbharga b where c.kodebarang=b.kodebarang";
                                             this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
                                             for (index = 0; index <= (this.dsAgen.Tables[0].Rows.Count - 1); ++index)
                                             {
                                                 this.Penjualan = Convert.ToDecimal(this.dsAgen.Tables[0].Rows[index]["penjualan"].ToString());
                                             }
-                                            this.sql = "insert into tblr values (7,'Sisa Stok (Tgl Cetak)'," + this.Penjualan + ",0)";
-                                            this.sql = "select isnull(sum(nominal),0)as penjualan from tbgaji_bayar where tanggal  between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy") + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy") + "'";
+                                            this.sql = "insert into tblr values (7,'Sisa Stok (Tgl Cetak)'," + this.Penjualan.ToString(CultureInfo.InvariantCulture) + ",0)";
+                                            this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
+                                            this.sql = "select isnull(sum(nominal),0)as penjualan from tbgaji_bayar where tanggal  between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00", CultureInfo.InvariantCulture) + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59", CultureInfo.InvariantCulture) + "'";
                                             this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
                                             index = 0;
                                             while (true)
@@ -120,7 +122,7 @@ namespace Retail_Bangunan.SetReport
                                                 {
                                                     // The payroll total goes in K. ID 8 places it after
                                                     // the stock line's ID 7 in the report order.
-                                                    this.sql = "insert into tblr values (8,'Gaji Karyawan',0," + this.Penjualan + ")";
+                                                    this.sql = "insert into tblr values (8,'Gaji Karyawan',0," + this.Penjualan.ToString(CultureInfo.InvariantCulture) + ")";
                                                     this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
                                                     // Report lines come out in ID order, so the IDs fix
                                                     // the row order on the printout, not the order of
@@ -165,41 +167,41 @@ namespace Retail_Bangunan.SetReport
             this.sql = "delete from tblr";
             this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
             // Same whole-day time range as the main edition's sales query.
-            this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbpenjualancabang where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00") + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59") + "'";
+            this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbpenjualancabang where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00", CultureInfo.InvariantCulture) + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59", CultureInfo.InvariantCulture) + "'";
             this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
             int index = 0;
             while (true)
             {
                 if (index > (this.dsAgen.Tables[0].Rows.Count - 1))
                 {
-                    this.sql = "insert into tblr values (1,'Penjualan'," + this.Penjualan + ",0)";
+                    this.sql = "insert into tblr values (1,'Penjualan'," + this.Penjualan.ToString(CultureInfo.InvariantCulture) + ",0)";
                     this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
-                    this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbpembeliancabang where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00") + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59") + "'";
+                    this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbpembeliancabang where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00", CultureInfo.InvariantCulture) + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59", CultureInfo.InvariantCulture) + "'";
                     this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
                     index = 0;
                     while (true)
                     {
                         if (index > (this.dsAgen.Tables[0].Rows.Count - 1))
                         {
-                            this.sql = "insert into tblr values (2,'Pembelian',0," + this.Penjualan + ")";
+                            this.sql = "insert into tblr values (2,'Pembelian',0," + this.Penjualan.ToString(CultureInfo.InvariantCulture) + ")";
                             this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
-                            this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbreturpenjualancabang where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy") + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy") + "'";
+                            this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbreturpenjualancabang where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00", CultureInfo.InvariantCulture) + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59", CultureInfo.InvariantCulture) + "'";
                             this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
                             index = 0;
                             while (true)
                             {
                                 if (index > (this.dsAgen.Tables[0].Rows.Count - 1))
                                 {
-                                    this.sql = "insert into tblr values (3,'Retur Penjualan',0," + this.Penjualan + ")";
+                                    this.sql = "insert into tblr values (3,'Retur Penjualan',0," + this.Penjualan.ToString(CultureInfo.InvariantCulture) + ")";
                                     this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
-                                    this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbreturpembeliancabang where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy") + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy") + "'";
+                                    this.sql = "select isnull((sum(Grandtotal)),0)as penjualan from tbreturpembeliancabang where TGLTRX between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00", CultureInfo.InvariantCulture) + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59", CultureInfo.InvariantCulture) + "'";
                                     this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
                                     index = 0;
                                     while (true)
                                     {
                                         if (index > (this.dsAgen.Tables[0].Rows.Count - 1))
                                         {
-                                            this.sql = "insert into tblr values (4,'Retur Pembelian'," + this.Penjualan + ",0)";
+                                            this.sql = "insert into tblr values (4,'Retur Pembelian'," + this.Penjualan.ToString(CultureInfo.InvariantCulture) + ",0)";
                                             this.dsAgen = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
                                             this.sql = "SELECT [ID],[Keterangan],[D] as Debet,[K] as Kredit FROM dbo.TBLR order by ID asc ";
                                             frmreport.lembar = "Periode Tgl : " + this.dateTimePicker1.Value.ToString("dd-MMM-yyyy") + " s/d " + this.dateTimePicker2.Value.ToString("dd-MMM-yyyy");

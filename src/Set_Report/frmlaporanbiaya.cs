@@ -12,6 +12,7 @@ namespace Retail_Bangunan.Set_Report
     using System.ComponentModel;
     using System.Drawing;
     using System.Drawing.Drawing2D;
+    using System.Globalization;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
@@ -62,13 +63,13 @@ namespace Retail_Bangunan.Set_Report
             {
                 // Times 00:00:00 and 23:59:59 make BETWEEN cover both whole days; dates go out
                 // month-first whatever the pickers display.
-                this.sql = this.sql + " select * from tbbiayaOperasional where Tanggal between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00") + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59") + "' ";
+                this.sql = this.sql + " select * from tbbiayaOperasional where Tanggal between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00", CultureInfo.InvariantCulture) + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59", CultureInfo.InvariantCulture) + "' ";
             }
             else if (this.radioButton2.Checked)
             {
                 // Doubling apostrophes keeps a type name that contains one inside the quoted
                 // literal.
-                this.sql = this.sql + " select * from tbbiayaOperasional where Tanggal between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00") + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59") + "' and Jenis = '" + this.cbojenis.Text.Replace("'", "''") + "'";
+                this.sql = this.sql + " select * from tbbiayaOperasional where Tanggal between '" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy 00:00:00", CultureInfo.InvariantCulture) + "' and '" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy 23:59:59", CultureInfo.InvariantCulture) + "' and Jenis = '" + this.cbojenis.Text.Replace("'", "''") + "'";
             }
             ClsSetting.setReportViewer(false, "Biaya", this.sql);
             base.Close();

@@ -95,6 +95,10 @@ namespace Retail_Bangunan.Tests
             Call(Main, "buttonItem29_Click", null, null);
             Assert.Empty(Application.OpenForms.OfType<Set_Report.frmbarang>());
             Assert.Equal(new[] { "B1" }, Column(Received("Barang"), "kodebarang"));
+            Call(Main, "buttonItem64_Click", null, null);
+            Call(Opened<Set_Report.frmhpp>(), "elButton1_Click", null, null);
+            DataRow r = Received("HPP").Rows.Cast<DataRow>().Single();
+            Assert.Equal("B1 3 50000", r["kodebarang"] + " " + r["stok"] + " " + r["harga"]);
         }
 
         [Fact]
@@ -178,21 +182,24 @@ namespace Retail_Bangunan.Tests
             Trade("tbpembelian", "P1", "2025-03-15 10:00", 600);
             Trade("tbpembelian", "P2", "2025-02-28 23:59", 9000);
             Trade("tbreturpenjualan", "RJ1", "2025-03-10", 50);
+            Trade("tbreturpenjualan", "RJ2", "2025-03-31 10:00", 5);
             Trade("tbreturpembelian", "RB1", "2025-03-31", 30);
+            Trade("tbreturpembelian", "RB3", "2025-03-31 18:00", 3);
             Trade("tbreturpembelian", "RB2", "2025-04-01", 9000);
             Db.Run("insert into tbgaji_bayar values ('K1', '2025-03-25', 200), ('K1', '2025-04-25', 9000); insert into tblr values (9, 'lama', 1, 1)");
 
             DataTable lr = ProfitAndLoss(new DateTime(2025, 3, 1), new DateTime(2025, 3, 31));
-            Assert.Equal(new[] { "1 Penjualan 1500 0", "2 Pembelian 0 600", "3 Retur Penjualan 0 50", "4 Retur Pembelian 30 0", "8 Gaji Karyawan 0 200" }, Lines(lr));
-            Assert.Equal(680m, lr.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["debet"]) - Convert.ToDecimal(r["kredit"])));
+            Assert.Equal(new[] { "1 Penjualan 1500 0", "2 Pembelian 0 600", "3 Retur Penjualan 0 55", "4 Retur Pembelian 33 0", "7 Sisa Stok (Tgl Cetak) 564000 0", "8 Gaji Karyawan 0 200" }, Lines(lr));
+            Assert.Equal(564678m, lr.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["debet"]) - Convert.ToDecimal(r["kredit"])));
             Assert.Equal("LR\nPeriode Tgl : 01-Mar-2025 s/d 31-Mar-2025", frmreport.frmrep.lblJudul.Text);
         }
 
         [Fact]
         public void ProfitAndLossOfAPeriodWithoutTradesHasZeroLines()
         {
+            Db.Run("delete from tbstok");
             DataTable lr = ProfitAndLoss(new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
-            Assert.Equal(new[] { "1 Penjualan 0 0", "2 Pembelian 0 0", "3 Retur Penjualan 0 0", "4 Retur Pembelian 0 0", "8 Gaji Karyawan 0 0" }, Lines(lr));
+            Assert.Equal(new[] { "1 Penjualan 0 0", "2 Pembelian 0 0", "3 Retur Penjualan 0 0", "4 Retur Pembelian 0 0", "7 Sisa Stok (Tgl Cetak) 0 0", "8 Gaji Karyawan 0 0" }, Lines(lr));
         }
 
         [Fact]
@@ -203,10 +210,11 @@ namespace Retail_Bangunan.Tests
             Trade("tbpenjualan", "J2", "2025-03-10 10:00", 9000);
             Trade("tbpembeliancabang", "P1", "2025-03-02 08:00", 300, "Pusat");
             Trade("tbreturpenjualancabang", "RJ1", "2025-03-05", 20, "Pusat");
+            Trade("tbreturpenjualancabang", "RJ2", "2025-03-31 10:00", 5, "Pusat");
             Trade("tbreturpembeliancabang", "RB1", "2025-03-06", 10, "Pusat");
             Db.Run("insert into tbgaji_bayar values ('K1', '2025-03-25', 200)");
             DataTable lr = ProfitAndLoss(new DateTime(2025, 3, 1), new DateTime(2025, 3, 31));
-            Assert.Equal(new[] { "1 Penjualan 700 0", "2 Pembelian 0 300", "3 Retur Penjualan 0 20", "4 Retur Pembelian 10 0" }, Lines(lr));
+            Assert.Equal(new[] { "1 Penjualan 700 0", "2 Pembelian 0 300", "3 Retur Penjualan 0 25", "4 Retur Pembelian 10 0" }, Lines(lr));
         }
 
         [Fact]
@@ -226,6 +234,38 @@ namespace Retail_Bangunan.Tests
             DataRow r = Received("PenjualanGolongan").Rows.Cast<DataRow>().Single();
             Assert.Equal("J1 Semen 120000 100000", r["idtrx"] + " " + r["namabarang"] + " " + r["subtotal"] + " " + r["subtotalbeli"]);
             Assert.Contains("Golongan : PPN", frmreport.frmrep.lblJudul.Text);
+        }
+
+        [Fact]
+        public void UnderAnIndonesianCultureTheReportsStillTakeWholeDaysAndFractionalAmounts()
+        {
+            Db.Run("insert into tbbiayaoperasional (idtransaksi, tanggal, jenis, jumlah) values ('X1', '2025-03-31 18:30', 'Sewa', 200), ('X2', '2025-04-01 00:00', 'Sewa', 400);"
+                + " insert into tbgolongan (golongan) values ('PPN'); insert into tbpenjualan (idtrx, tgltrx, idcustomer, username) values ('J0', '2025-03-31 23:30', 'UMUM', 'admin');"
+                + " insert into tbpenjualandetil (iddetil, idtrx, idbarang, hargajual, jumlah, diskon, subtotal, golongan) values ('1', 'J0', 'B1', 60000, 2, 0, 120000, 'PPN')");
+            Trade("tbpenjualan", "J1", "2025-03-31 23:30", 1500.5m);
+            Trade("tbpenjualancabang", "J2", "2025-03-31 23:30", 700.25m, "Pusat");
+            DataTable biaya = null, golongan = null, lr = null, lrCabang = null;
+            Culture.Run("id-ID", () =>
+            {
+                Call(Main, "buttonItem66_Click", null, null);
+                var f = Opened<Set_Report.frmlaporanbiaya>();
+                Dates(f, new DateTime(2025, 3, 1), new DateTime(2025, 3, 31));
+                Call(f, "elButton1_Click", null, null);
+                biaya = Received("Biaya");
+                Call(Main, "buttonItem68_Click", null, null);
+                var g = Opened<AI.frmpenjualan>();
+                Field<DevComponents.DotNetBar.Controls.ComboBoxEx>(g, "cbosatuan").SelectedIndex = 0;
+                Dates(g, new DateTime(2025, 3, 1), new DateTime(2025, 3, 31));
+                Call(g, "elButton1_Click", null, null);
+                golongan = Received("PenjualanGolongan");
+                lr = ProfitAndLoss(new DateTime(2025, 3, 1), new DateTime(2025, 3, 31));
+                ClsSetting.sMessageBox = HR;
+                lrCabang = ProfitAndLoss(new DateTime(2025, 3, 1), new DateTime(2025, 3, 31));
+            });
+            Assert.Equal(new[] { "X1" }, Column(biaya, "idtransaksi"));
+            Assert.Equal(new[] { "J0" }, Column(golongan, "idtrx"));
+            Assert.Equal("1 Penjualan 1500.5 0", Lines(lr)[0]);
+            Assert.Equal("1 Penjualan 700.25 0", Lines(lrCabang)[0]);
         }
 
         [Fact]
