@@ -486,8 +486,8 @@ namespace Retail_Bangunan.PPOB
                 entity.Produk = this.txtproduk.Text;
                 entity.Kode = this.txtkode.Text;
                 // decimal.Parse uses the current culture, and empty or non-numeric text throws
-                // FormatException. The catch below then ends the save with nothing written and no
-                // message shown.
+                // FormatException. The catch below then ends the save with nothing written and
+                // shows the error.
                 entity.Nominal = new decimal?(decimal.Parse(this.txtnominal.Text));
                 entity.HargaJual = new decimal?(decimal.Parse(this.txthargajual.Text));
                 entity.FormatSms = this.txtformat.Text;
@@ -507,8 +507,9 @@ namespace Retail_Bangunan.PPOB
                 this.LoadData();
                 this.SetReset();
             }
-            catch
+            catch (Exception ex)
             {
+                ClsSetting.setMessageBox("Data Tidak Dapat Disimpan. " + ex.Message, 0);
             }
         }
     }

@@ -630,7 +630,7 @@ namespace Retail_Bangunan.Transaksi
                 dp.Kredit = int.Parse(txtkredit.Text);
                 // Keeps only the date part at midnight, so the entry falls inside a range that
                 // ends today.
-                dp.Tanggal = DateTime.Parse( DateTime.Now.ToString("MM/dd/yyyy"));
+                dp.Tanggal = DateTime.Today;
                
                 ds.Insert(dp);
                 MessageBox.Show("Data Telah Disimpan", Retail_Bangunan.Class.ClsSetting.sMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -768,9 +768,9 @@ namespace Retail_Bangunan.Transaksi
                 System.Data.DataSet SalR = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, this.sql);
                 if (SalR.Tables[0].Rows.Count >= 1)
                 {
-                    // "0,0.00" groups thousands, so 300000 shows as 300,000.00, with separators
-                    // taken from the current culture.
-                    this.lblgt.Text = "Sisa Saldo Bank " + cbosatuan.Text + " Rp. " + decimal.Parse(SalR.Tables[0].Rows[0]["Saldo"].ToString()).ToString("0,0.00");
+                    // "#,0.00" groups thousands, so 300000 shows as 300,000.00 and 0 as 0.00, with
+                    // separators taken from the current culture.
+                    this.lblgt.Text = "Sisa Saldo Bank " + cbosatuan.Text + " Rp. " + decimal.Parse(SalR.Tables[0].Rows[0]["Saldo"].ToString()).ToString("#,0.00");
                 }
                 else
                 {
@@ -800,7 +800,7 @@ namespace Retail_Bangunan.Transaksi
             }
             catch (Exception ex)
             {
-                ex.ToString();
+                Retail_Bangunan.Class.ClsSetting.setMessageBox("Data Yang Anda Pilih Tidak Dapat Dihapus", 0);
             }
         }
 

@@ -46,10 +46,10 @@ namespace Retail_Bangunan.Transaksi
             DBRetailBangunan.Entities.TbKas TBK = new DBRetailBangunan.Entities.TbKas();
             TBK.Nomer = txtidtemp.Text;
             TBK.Keterangan = "Pemindah Bukuan Dari Kas Di BANK";
-            TBK.Pemasukan = int.Parse(this.txtnominal.Text);
+            TBK.Pemasukan = decimal.Parse(this.txtnominal.Text);
             TBK.Pengeluaran = 0;
-            // The string round trip keeps only the date, with the time at midnight.
-            TBK.Tanggal = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy"));
+            // Today keeps only the date, with the time at midnight.
+            TBK.Tanggal = DateTime.Today;
             tb.Insert(TBK);
             DBRetailBangunan.Servise.TbKasDiBankService tbz = new DBRetailBangunan.Servise.TbKasDiBankService();
             DBRetailBangunan.Entities.TbKasDiBank tbx = new DBRetailBangunan.Entities.TbKasDiBank();
@@ -58,7 +58,7 @@ namespace Retail_Bangunan.Transaksi
             tbx.Keterangan = "Pemindah Bukuan Dari Kas DiBANK";
             tbx.Debet = 0;
             tbx.Kredit = decimal.Parse(this.txtnominal.Text);
-            tbx.Tanggal = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy"));
+            tbx.Tanggal = DateTime.Today;
             tbz.Insert(tbx);
             MessageBox.Show("Data Telah Disimpan", Class.ClsSetting.sMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -74,7 +74,7 @@ namespace Retail_Bangunan.Transaksi
             TBK.Keterangan = "Pemindah Bukuan Dari Kas Ditangan";
             TBK.Pemasukan = 0;
             TBK.Pengeluaran = decimal.Parse(this.txtnominal.Text);
-            TBK.Tanggal = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy"));
+            TBK.Tanggal = DateTime.Today;
             tb.Insert(TBK);
             DBRetailBangunan.Servise.TbKasDiBankService tbz = new DBRetailBangunan.Servise.TbKasDiBankService();
             DBRetailBangunan.Entities.TbKasDiBank tbx = new DBRetailBangunan.Entities.TbKasDiBank();
@@ -83,7 +83,7 @@ namespace Retail_Bangunan.Transaksi
             tbx.Keterangan = "Pemindah Bukuan Dari Kas Ditangan";
             tbx.Debet =decimal.Parse(this.txtnominal.Text);
             tbx.Kredit = 0;
-            tbx.Tanggal = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy"));
+            tbx.Tanggal = DateTime.Today;
             tbz.Insert(tbx);
             MessageBox.Show("Data Telah Disimpan", Class.ClsSetting.sMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -107,8 +107,9 @@ namespace Retail_Bangunan.Transaksi
                 // Reached only when neither insert threw.
                 this.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                Class.ClsSetting.setMessageBox("Data Tidak Dapat Disimpan. " + ex.Message, 0);
             }
         }
     }

@@ -112,6 +112,61 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
+        public void UnderADayFirstCultureABankEntryAndATransferAreDatedToday()
+        {
+            Db.Run("insert into tbbank values ('BCA')");
+            Dialogs.Answer(DialogResult.OK, DialogResult.OK);
+            var f = OpenCashInBank();
+            Field<ComboBox>(f, "cbosatuan").Text = "BCA";
+            Culture.Run("id-ID", () =>
+            {
+                Entry(f, "500000", "0", "setor");
+                Call(Main, "buttonItem63_Click", null, null);
+                var t = Application.OpenForms.OfType<Transaksi.frmpindahbuku>().Single();
+                Type(t, "cbodari", "Kas Di Tangan");
+                Type(t, "txtnominal", "100000");
+                Call(t, "elButton1_Click", null, null);
+            });
+            Assert.Equal(new object[] { DateTime.Today, DateTime.Today },
+                Db.Rows("select tanggal from tbkasdibank order by idtransaksi").Cast<DataRow>().Select(r => r[0]));
+            Assert.Equal(DateTime.Today, Db.Value("select tanggal from tbkas"));
+            Assert.Equal(new[] { "Data Telah Disimpan", "Data Telah Disimpan" }, Dialogs.Seen);
+        }
+
+        [Fact]
+        public void ATransferOrATopUpPriceThatCannotBeSavedSaysSo()
+        {
+            Dialogs.Answer(DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK);
+            Call(Main, "buttonItem63_Click", null, null);
+            var t = Application.OpenForms.OfType<Transaksi.frmpindahbuku>().Single();
+            Type(t, "cbodari", "Kas Di Bank");
+            Type(t, "txtnominal", "seratus");
+            Call(t, "elButton1_Click", null, null);
+            Assert.False(t.IsDisposed);
+            Assert.Equal(0L, Db.Value("select count(*) from tbkas"));
+
+            Call(Main, "buttonItem61_Click", null, null);
+            var f = Application.OpenForms.OfType<PPOB.frmproduk>().Single();
+            Type(f, "cboserver", "SRV1");
+            Type(f, "txtproduk", "Telkomsel 10");
+            Type(f, "txtkode", "S10");
+            Type(f, "txtnominal", "");
+            Type(f, "txthargajual", "11500");
+            Call(f, "elButton1_Click", null, null);
+            Type(f, "txtnominal", "10000");
+            Call(f, "elButton1_Click", null, null);
+            Type(f, "cboserver", "SRV1");
+            Type(f, "txtproduk", "Telkomsel 10");
+            Type(f, "txtkode", "S10");
+            Type(f, "txtnominal", "10000");
+            Type(f, "txthargajual", "11000");
+            Call(f, "elButton1_Click", null, null);
+            Assert.Equal(11500m, Db.Value("select hargajual from tbhargapulsa"));
+            Assert.Equal(4, Dialogs.Seen.Count);
+            Assert.Equal(new[] { true, true, false, true }, Dialogs.Seen.Select(m => m.StartsWith("Data Tidak Dapat Disimpan.")));
+        }
+
+        [Fact]
         public void TheInputBoxRefusesAnEmptyValueAndOneAlreadyThere()
         {
             Dialogs.Answer(DialogResult.OK, DialogResult.OK);

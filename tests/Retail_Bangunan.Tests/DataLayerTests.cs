@@ -28,7 +28,7 @@ namespace Retail_Bangunan.Tests
             Assert.Equal("Sisa Saldo Bank BCA Rp. " + 300000m.ToString("0,0.00"), Field<Control>(bank, "lblgt").Text);
 
             Field<ComboBox>(bank, "cbosatuan").Text = "Mandiri";
-            Assert.Equal("Sisa Saldo Bank Mandiri Rp. " + 0m.ToString("0,0.00"), Field<Control>(bank, "lblgt").Text);
+            Assert.Equal("Sisa Saldo Bank Mandiri Rp. 0.00", Field<Control>(bank, "lblgt").Text);
         }
 
         [Fact]
