@@ -58,8 +58,8 @@ namespace Retail_Bangunan.Tool
         {
             elRichPanel1.FooterText = ClsSetting.sMessageBox;
             LoadDefault();
-            // Gives the row count a default, so Print's int.Parse has a number even if the user
-            // never touches the combo box.
+            // Gives the row count a default, so Print has a number even if the user never touches
+            // the combo box.
             comboBox1.Text = "1";
               // When ClsSetting.pKodeBarcode holds a value, the product name and barcode are
               // copied in. Setting txtnamaobat.Text fires TextChanged, so the grid is filtered to
@@ -120,9 +120,11 @@ namespace Retail_Bangunan.Tool
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                picOutput.Image = null;
+                pictureBox1.Image = null;
+                ClsSetting.setMessageBox("Barcode Tidak Dapat Dibuat. " + ex.Message, 0);
             }
         }
 
@@ -771,10 +773,15 @@ namespace Retail_Bangunan.Tool
             // per document. Repeated clicks therefore never stack up extra PrintPage calls.
             pd.PrintPage += new PrintPageEventHandler(myPrintDocument2s_PrintPage);
             printDialog1.Document = pd;
-            // int.Parse throws FormatException on empty or non-numeric text, and the combo box
-            // text can be typed freely. A value of 0 or less skips the loop and prints nothing. No
-            // upper bound is applied, so typing 50 prints 50 pages.
-            int jumlahbaris = int.Parse(comboBox1.Text);
+            // The combo box text can be typed freely: empty or non-numeric text is refused with a
+            // message. A value of 0 or less skips the loop and prints nothing. No upper bound is
+            // applied, so typing 50 prints 50 pages.
+            int jumlahbaris;
+            if (!int.TryParse(comboBox1.Text, out jumlahbaris))
+            {
+                ClsSetting.setEmptyField("Jumlah Baris Harus Diisi Angka");
+                return;
+            }
             // Runs once per row requested. Each page is one row of five labels, so N rows give N
             // pages and 5 × N labels. For example, 3 gives 3 pages and 15 labels.
             for (int i = 0; i <= (jumlahbaris - 1); i++)

@@ -197,6 +197,26 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
+        public void BarcodeSaysWhenItCannotEncodeTheTextOrReadTheRowCount()
+        {
+            Call(Main, "buttonItem36_Click", null, null);
+            var f = Open<Tool.frmbarcode>();
+            Box(f, "txtbarcode").Text = "899123456789";
+            Call(f, "elButton2_Click", null, null);
+            Assert.NotNull(Field<PictureBox>(f, "picOutput").Image);
+            Dialogs.Answer(DialogResult.OK, DialogResult.OK);
+            Box(f, "txtbarcode").Text = "89912345678X";
+            Call(f, "elButton2_Click", null, null);
+            Assert.Null(Field<PictureBox>(f, "picOutput").Image);
+            Assert.Null(Field<PictureBox>(f, "pictureBox1").Image);
+            Box(f, "comboBox1").Text = "";
+            Call(f, "elButton3_Click", null, null);
+            Assert.Equal(2, Dialogs.Seen.Count);
+            Assert.StartsWith("Barcode Tidak Dapat Dibuat.", Dialogs.Seen[0]);
+            Assert.Equal("Jumlah Baris Harus Diisi Angka", Dialogs.Seen[1]);
+        }
+
+        [Fact]
         public void HelpOpensFromTheMenuAndF1OnTheHelpPage()
         {
             Call(Main, "buttonItem56_Click", null, null);
