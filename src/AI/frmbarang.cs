@@ -42,14 +42,14 @@ namespace Retail_Bangunan.AI
             try
             {
                 // Any failure in the query or binding leaves the grid showing whatever it held
-                // before.
+                // before, and the error is shown.
                 sql = "select * from aistok";
                 System.Data.DataSet ds = Retail_Bangunan.Class.ClsSetting.setReport(dt, sql);
                 dataGridViewX1.DataSource = ds.Tables[0];
             }
-            catch 
+            catch (System.Exception ex)
             {
-
+                Retail_Bangunan.Class.ClsSetting.setMessageBox("Data Tidak Dapat Ditampilkan. " + ex.Message, 0);
             }
 
         }
