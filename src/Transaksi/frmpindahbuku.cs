@@ -95,7 +95,9 @@ namespace Retail_Bangunan.Transaksi
             try
             {
                 // Any text but exactly "Kas Di Bank", including none, takes the cash-on-hand path.
-                // The "Ke" box is never read.
+                // The "Ke" box is never read. Both rows are written together or not at all.
+                using (System.Transactions.TransactionScope scope = new System.Transactions.TransactionScope())
+                {
                 if (cbodari.Text=="Kas Di Bank")
                 {
                     SimpandariBank();
@@ -103,6 +105,8 @@ namespace Retail_Bangunan.Transaksi
                 else
                 {
                     SimpanDariTangan();
+                }
+                scope.Complete();
                 }
                 // Reached only when neither insert threw.
                 this.Close();
