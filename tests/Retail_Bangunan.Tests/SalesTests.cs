@@ -1,8 +1,6 @@
 using System;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Retail_Bangunan.Class;
 using Xunit;
@@ -242,21 +240,18 @@ namespace Retail_Bangunan.Tests
         [Fact]
         public void OnADayFirstMachineASaleIsDatedTodayAndItsShippingCountsOnceHoweverOftenThePaymentOpens()
         {
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
-            try
+            var f = Open();
+            Add(f, "B1", "1");
+            Set(f, "txtongkoskirim", "5000");
+            Culture.Run("en-GB", () =>
             {
-                var f = Open();
-                Add(f, "B1", "1");
-                Set(f, "txtongkoskirim", "5000");
                 foreach (Keys key in new[] { Keys.F5, Keys.F5, Keys.Escape, Keys.Escape, Keys.Escape })
                     Call(f, "frmentrypenjualanbarang_KeyDown", null, new KeyEventArgs(key));
                 Pay(f, "70000", DialogResult.No);
-                System.Data.DataRow sale = Db.Rows("select grandtotal, tgltrx from tbpenjualan")[0];
-                Assert.Equal(65000m, sale["grandtotal"]);
-                Assert.Equal(DateTime.Today, ((DateTime)sale["tgltrx"]).Date);
-            }
-            finally { Thread.CurrentThread.CurrentCulture = culture; }
+            });
+            System.Data.DataRow sale = Db.Rows("select grandtotal, tgltrx from tbpenjualan")[0];
+            Assert.Equal(65000m, sale["grandtotal"]);
+            Assert.Equal(DateTime.Today, ((DateTime)sale["tgltrx"]).Date);
         }
 
         [Fact]

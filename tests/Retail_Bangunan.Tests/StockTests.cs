@@ -213,9 +213,7 @@ namespace Retail_Bangunan.Tests
         [Fact]
         public void UnderACommaDecimalCultureFractionsAreSaved()
         {
-            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID");
-            try
+            Culture.Run("id-ID", () =>
             {
                 Call(Main, "buttonItem32_Click_1", null, null);
                 var f = Open<Master.frmentrymutasibarang>();
@@ -227,11 +225,7 @@ namespace Retail_Bangunan.Tests
                 Box(o, "txtkodeobat").Text = "B001";
                 Box(o, "txtstoknyata").Text = "7,25";
                 Save(o);
-            }
-            finally
-            {
-                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
-            }
+            });
             Assert.Equal(7.25m, Db.Value("select stok from tbstok where kodebarang = 'B001'"));
             Assert.Equal("0 2.5 12.5|5.25 0 7.25", string.Join("|", Db.Rows("select mutasikeluar, mutasimasuk, mutasiakhir from tbmutasi order by kodemutasi")
                 .Cast<System.Data.DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(v => $"{v:0.##}")))));
