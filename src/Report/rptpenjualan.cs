@@ -61,7 +61,7 @@ namespace Retail_Bangunan.Report
 			{
 				// Sections are taken by position. The .rpt needs at least five sections, and
 				// reordering them changes what each property returns.
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)this).ReportDefinition.Sections[0];
+				return this.ReportDefinition.Sections[0];
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace Retail_Bangunan.Report
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)this).ReportDefinition.Sections[1];
+				return this.ReportDefinition.Sections[1];
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace Retail_Bangunan.Report
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)this).ReportDefinition.Sections[2];
+				return this.ReportDefinition.Sections[2];
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace Retail_Bangunan.Report
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)this).ReportDefinition.Sections[3];
+				return this.ReportDefinition.Sections[3];
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace Retail_Bangunan.Report
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)this).ReportDefinition.Sections[4];
+				return this.ReportDefinition.Sections[4];
 			}
 		} 
 		#endregion        
@@ -111,7 +111,7 @@ namespace Retail_Bangunan.Report
 			{
 				// DiskonNota is taken as the first parameter field. Adding a parameter ahead of it
 				// in the .rpt remaps this property.
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)this).DataDefinition.ParameterFields[0];
+				return this.DataDefinition.ParameterFields[0];
 			}
 		} 
 		#endregion
