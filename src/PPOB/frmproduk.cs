@@ -488,8 +488,8 @@ namespace Retail_Bangunan.PPOB
                 // decimal.Parse uses the current culture, and empty or non-numeric text throws
                 // FormatException. The catch below then ends the save with nothing written and
                 // shows the error.
-                entity.Nominal = new decimal?(decimal.Parse(this.txtnominal.Text));
-                entity.HargaJual = new decimal?(decimal.Parse(this.txthargajual.Text));
+                entity.Nominal = decimal.Parse(this.txtnominal.Text);
+                entity.HargaJual = decimal.Parse(this.txthargajual.Text);
                 entity.FormatSms = this.txtformat.Text;
                 if (!this.xEdit)
                 {
