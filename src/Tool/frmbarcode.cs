@@ -225,8 +225,7 @@ namespace Retail_Bangunan.Tool
             pictureBox1.DrawToBitmap(bmp, new Rectangle(0, 0, pictureBox1.Width, pictureBox1.Height));
             // Only the exact strings "1" to "13" match. Any other text draws nothing, but the
             // bitmap is still created and disposed.
-            bool a1 = comboBox1.Text == "1";
-            if (a1)
+            if (comboBox1.Text == "1")
             {
                 // 30, 15
                 e.Graphics.DrawImage(bmp, 30, 15);
@@ -238,8 +237,7 @@ namespace Retail_Bangunan.Tool
             }
             else
             {
-                a1 = comboBox1.Text == "2";
-                if (a1)
+                if (comboBox1.Text == "2")
                 {
                     // "2" draws rows r = 0 and 1. With H = 100 they sit at y = 15 and 120.
                     e.Graphics.DrawImage(bmp, 30, 15);
@@ -256,8 +254,7 @@ namespace Retail_Bangunan.Tool
                 }
                 else
                 {
-                    a1 = comboBox1.Text == "3";
-                    if (a1)
+                    if (comboBox1.Text == "3")
                     {
                         // From "3" upward, the rows drawn are r = 1 to N − 1, starting at y = 20 +
                         // H. So "3" gives two rows, at 120 and 225 with H = 100.
@@ -276,8 +273,7 @@ namespace Retail_Bangunan.Tool
                     }
                     else
                     {
-                        a1 = comboBox1.Text == "4";
-                        if (a1)
+                        if (comboBox1.Text == "4")
                         {
                             // "4" draws r = 1 to 3. The y offset grows by 5 per row on top of r ×
                             // H, for example 30 + 3H = 330 with H = 100.
@@ -300,8 +296,7 @@ namespace Retail_Bangunan.Tool
                         }
                         else
                         {
-                            a1 = comboBox1.Text == "5";
-                            if (a1)
+                            if (comboBox1.Text == "5")
                             { 
                                 // "5" draws r = 1 to 4. The last row is at 35 + 4H, which is 435
                                 // with H = 100.
@@ -329,8 +324,7 @@ namespace Retail_Bangunan.Tool
                             }
                             else
                             {
-                                a1 = comboBox1.Text == "6";
-                                if (a1)
+                                if (comboBox1.Text == "6")
                                 {
                                     // "6" draws r = 1 to 5. The last row is at 40 + 5H, which is
                                     // 540 with H = 100.
@@ -363,8 +357,7 @@ namespace Retail_Bangunan.Tool
                                 }
                                 else
                                 {
-                                    a1 = comboBox1.Text == "7";
-                                    if (a1)
+                                    if (comboBox1.Text == "7")
                                     {
                                         // "7" draws r = 1 to 6. The last row is at 45 + 6H, which
                                         // is 645 with H = 100.
@@ -402,8 +395,7 @@ namespace Retail_Bangunan.Tool
                                     }
                                     else
                                     {
-                                        a1 = comboBox1.Text == "8";
-                                        if (a1)
+                                        if (comboBox1.Text == "8")
                                         {
                                             // "8" draws r = 1 to 7. The last row is at 50 + 7H,
                                             // which is 750 with H = 100.
@@ -446,8 +438,7 @@ namespace Retail_Bangunan.Tool
                                         }
                                         else
                                         {
-                                            a1 = comboBox1.Text == "9";
-                                            if (a1)
+                                            if (comboBox1.Text == "9")
                                             {
                                                 // "9" draws r = 1 to 8. The last row is at 55 + 8H,
                                                 // which is 855 with H = 100.
@@ -495,8 +486,7 @@ namespace Retail_Bangunan.Tool
                                             }
                                             else
                                             {
-                                                a1 = comboBox1.Text == "10";
-                                                if (a1)
+                                                if (comboBox1.Text == "10")
                                                 {
                                                     // "10" draws r = 1 to 9. The last row is at 60 + 9H,
                                                     // which is 960 with H = 100.
@@ -549,8 +539,7 @@ namespace Retail_Bangunan.Tool
                                                 }
                                                 else
                                                 {
-                                                    a1 = comboBox1.Text == "11";
-                                                    if (a1)
+                                                    if (comboBox1.Text == "11")
                                                     {
                                                         // "11" draws r = 1 to 10. The last row is at 65 +
                                                         // 10H, which is 1065 with H = 100.
@@ -607,8 +596,7 @@ namespace Retail_Bangunan.Tool
                                                     }
                                                     else
                                                     {
-                                                        a1 = comboBox1.Text == "12";
-                                                        if (a1)
+                                                        if (comboBox1.Text == "12")
                                                         {
                                                             // "12" draws r = 1 to 11. The last row is at 70 +
                                                             // 11H, which is 1170 with H = 100.
@@ -671,8 +659,7 @@ namespace Retail_Bangunan.Tool
                                                         }
                                                         else
                                                         {
-                                                            a1 = comboBox1.Text == "13";
-                                                            if (a1)
+                                                            if (comboBox1.Text == "13")
                                                             {
                                                                 // "13" matches the last item in comboBox1 and draws
                                                                 // r = 1 to 12. The last row is at 75 + 12H, which is
