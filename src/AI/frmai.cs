@@ -100,8 +100,7 @@ namespace Retail_Bangunan.AI
             sql = "select * from aipembelian where kodebarang='" + Quote(kodebarang) + "' and tgltrx <= '" + Quote(tgl) + "'  order by tgltrx asc";
             DataSet ds = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
             int Rows = ds.Tables[0].Rows.Count;
-            bool d = Rows < 1;
-            if (!d)
+            if (Rows >= 1)
             {
                 // Groups come in the order of their first purchase, so the group bought first is
                 // the first checked.
@@ -115,8 +114,7 @@ namespace Retail_Bangunan.AI
                 xJumlahPenjualan = 0;
                 // When no sales carry this group yet, the amount sold counts as zero and the whole
                 // purchase total is available.
-                d = dspenjualan.Tables[0].Rows.Count <= 0;
-                if (!d)
+                if (dspenjualan.Tables[0].Rows.Count > 0)
                 {
                     xJumlahPenjualan = decimal.Parse(dspenjualan.Tables[0].Rows[0]["jumlah"].ToString());
                 }
@@ -124,11 +122,10 @@ namespace Retail_Bangunan.AI
                 // to this date. Example: 100 bought, 70 sold leaves 30, so a sale of 30 fits and a
                 // sale of 31 does not.
                 decimal xs = xJumlah1 - xJumlahPenjualan;
-                d = xs - xJumlah < 0;
                 // This returns when the first group covers the sale. Otherwise the next groups are
                 // checked in turn below, so the line ends with the first group that covers the sale,
                 // or NON if none does.
-                if (!d) { 
+                if (xs - xJumlah >= 0) { 
                 sql = "update tbpenjualandetil set golongan='" + Quote(xgolongan) + "' where IDDetil='" + Quote(iddetil) + "'";
                 DataSet ds2 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 return;
@@ -147,16 +144,14 @@ namespace Retail_Bangunan.AI
                     DataSet dspenjualan1 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
                     xJumlahPenjualan = 0;
-                    d = dspenjualan1.Tables[0].Rows.Count <= 0;
-                    if (!d)
+                    if (dspenjualan1.Tables[0].Rows.Count > 0)
                     {
                         xJumlahPenjualan = decimal.Parse(dspenjualan1.Tables[0].Rows[0]["jumlah"].ToString());
                     }
 
                     decimal xs2 = xJumlah1 - xJumlahPenjualan;
 
-                    d = xs2 - xJumlah < 0;
-                    if (!d)
+                    if (xs2 - xJumlah >= 0)
                     {
                         
                         sql = "update tbpenjualandetil set golongan='" + Quote(xgolongan) + "' where IDDetil='" + Quote(iddetil) + "'";
