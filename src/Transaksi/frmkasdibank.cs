@@ -592,7 +592,7 @@ namespace Retail_Bangunan.Transaksi
             // button again.
             KontrolMati();
             DataKosong();
-            this.HitungSald0();
+            this.HitungSaldo();
         }
         private void DataKosong()
         {
@@ -720,7 +720,7 @@ namespace Retail_Bangunan.Transaksi
             System.Data.DataSet ds = Retail_Bangunan.Class.ClsSetting.setReport(new DST(),
               "SELECT * FROM TBKasDiBank where tanggal between '" + dateTimePicker2.Value.ToString("MM/dd/yyyy") + "' and '" + dateTimePicker3.Value.ToString("MM/dd/yyyy") + "' and bank = '" + cbosatuan.Text.Replace("'", "''") + "'");
             dataGridViewX1.DataSource = ds.Tables[0];
-            this.HitungSald0();
+            this.HitungSaldo();
         }
 
         private void buttonItem4_Click(object sender, EventArgs e)
@@ -750,14 +750,14 @@ namespace Retail_Bangunan.Transaksi
             dataGridViewX1.DataSource = ds.Tables[0];
             KontrolMati();
             DataKosong();
-            this.HitungSald0();
+            this.HitungSaldo();
         }
 
         private void buttonItem3_Click(object sender, EventArgs e)
         {
             LoadData();
         }
-        private void HitungSald0()
+        private void HitungSaldo()
         {
             // With no bank chosen the label keeps its previous text.
             if (cbosatuan.Text != "")
