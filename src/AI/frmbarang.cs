@@ -7,7 +7,7 @@ namespace Retail_Bangunan.AI
     public class frmbarang : System.Windows.Forms.Form
     {
         #region Deklarasi
-        private string pNIP, sql, pKategori;
+        private string pKodeBarang, sql, pKategori;
         DST dt = new DST();
         private decimal pStok, pHargaSatuan;
         private int ID;
@@ -87,7 +87,7 @@ namespace Retail_Bangunan.AI
                 {
                     // Opens the entry form with state false and the last clicked KodeBarang. This
                     // is null if no row was clicked yet.
-                    setedit(pNIP, false);
+                    setedit(pKodeBarang, false);
 
                 }
                 else
@@ -101,12 +101,12 @@ namespace Retail_Bangunan.AI
             {
                 // A header click gives RowIndex -1, and the indexer throws. The catch then leaves
                 // the previous selection in place.
-                pNIP = this.dataGridViewX1["KodeBarang", e.RowIndex].Value.ToString();
-                Retail_Bangunan.Class.ClsSetting.pKodeBarangDetil = pNIP;
+                pKodeBarang = this.dataGridViewX1["KodeBarang", e.RowIndex].Value.ToString();
+                Retail_Bangunan.Class.ClsSetting.pKodeBarangDetil = pKodeBarang;
                 pKategori = this.dataGridViewX1["Kategori", e.RowIndex].Value.ToString();
-                Retail_Bangunan.Class.ClsSetting.pKodeObat = pNIP;
+                Retail_Bangunan.Class.ClsSetting.pKodeObat = pKodeBarang;
                 // decimal.Parse uses the current culture and fails on an empty cell. When it
-                // fails, pNIP, pKategori and both ClsSetting fields already hold the new row's
+                // fails, pKodeBarang, pKategori and both ClsSetting fields already hold the new row's
                 // values, but pStok keeps the old one.
                 pStok = decimal.Parse(this.dataGridViewX1["Stok", e.RowIndex].Value.ToString());
                 pKategorix();
