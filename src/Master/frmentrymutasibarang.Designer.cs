@@ -1,255 +1,275 @@
-using System;
-using System.Linq;
-using System.Windows.Forms;
-using Klik.Windows.Forms.v1.EntryLib;
-
 namespace Retail_Bangunan.Master
 {
-    public partial class frmentrymutasibarang : System.Windows.Forms.Form
+    partial class frmentrymutasibarang
     {
-        private string sql;
-        private int ID;
-        private Decimal HPP;
-        private Decimal Stok;
-        private Decimal sisa;
-        public static frmentrymutasibarang frmentrymutasibar;
-        public frmentrymutasibarang()
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
         {
-            this.InitializeComponent();
-            this.KeyPreview = true;
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
-        private static string EscapeSql(string value)
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
         {
-            return value == null ? "" : value.Replace("'", "''");
+            this.elRichPanel1 = new Klik.Windows.Forms.v1.EntryLib.ELRichPanel();
+            this.d = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.k = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX5 = new DevComponents.DotNetBar.LabelX();
+            this.labelX2 = new DevComponents.DotNetBar.LabelX();
+            this.labelX1 = new DevComponents.DotNetBar.LabelX();
+            this.txtnamabarang = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.btncariobat = new Klik.Windows.Forms.v1.EntryLib.ELButton();
+            this.txtkodebarang = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX4 = new DevComponents.DotNetBar.LabelX();
+            this.labelX3 = new DevComponents.DotNetBar.LabelX();
+            this.txtketerangan = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txttemp = new Klik.Windows.Forms.v1.EntryLib.ELEntryBox();
+            this.headerButton1 = new Klik.Windows.Forms.v1.Common.HeaderButton();
+            this.headerButton2 = new Klik.Windows.Forms.v1.Common.HeaderButton();
+            ((System.ComponentModel.ISupportInitialize)(this.elRichPanel1)).BeginInit();
+            this.elRichPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txttemp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btncariobat)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // elRichPanel1
+            // 
+            this.elRichPanel1.ContainerStyle.BackgroundStyle.GradientAngle = 45F;
+            this.elRichPanel1.Controls.Add(this.txttemp);
+            this.elRichPanel1.Controls.Add(this.txtketerangan);
+            this.elRichPanel1.Controls.Add(this.d);
+            this.elRichPanel1.Controls.Add(this.k);
+            this.elRichPanel1.Controls.Add(this.labelX5);
+            this.elRichPanel1.Controls.Add(this.labelX2);
+            this.elRichPanel1.Controls.Add(this.labelX1);
+            this.elRichPanel1.Controls.Add(this.txtnamabarang);
+            this.elRichPanel1.Controls.Add(this.btncariobat);
+            this.elRichPanel1.Controls.Add(this.txtkodebarang);
+            this.elRichPanel1.Controls.Add(this.labelX4);
+            this.elRichPanel1.Controls.Add(this.labelX3);
+            this.elRichPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.elRichPanel1.Expanded = true;
+            this.elRichPanel1.FooterStyle.BackgroundStyle.GradientAngle = 45F;
+            this.elRichPanel1.FooterStyle.ButtonStyle.Buttons.Add(this.headerButton1);
+            this.elRichPanel1.FooterStyle.ButtonStyle.Buttons.Add(this.headerButton2);
+            this.elRichPanel1.FooterStyle.FlashStyle.GradientAngle = 0F;
+            this.elRichPanel1.FooterStyle.FlashStyle.PaintType = Klik.Windows.Forms.v1.Common.PaintTypes.SolidColor;
+            this.elRichPanel1.FooterStyle.FlashStyle.SolidColor = System.Drawing.Color.FromArgb(((int)(((byte)(253)))), ((int)(((byte)(240)))), ((int)(((byte)(191)))));
+            this.elRichPanel1.FooterStyle.Height = 40;
+            this.elRichPanel1.FooterStyle.TextStyle.Text = "Footer of elRichPanel1";
+            this.elRichPanel1.HeaderStyle.FlashStyle.PaintType = Klik.Windows.Forms.v1.Common.PaintTypes.SolidColor;
+            this.elRichPanel1.HeaderStyle.FlashStyle.SolidColor = System.Drawing.Color.FromArgb(((int)(((byte)(253)))), ((int)(((byte)(240)))), ((int)(((byte)(191)))));
+            this.elRichPanel1.HeaderStyle.Height = 24;
+            this.elRichPanel1.HeaderStyle.TextStyle.Text = "Entry Mutasi";
+            this.elRichPanel1.Location = new System.Drawing.Point(0, 0);
+            this.elRichPanel1.Name = "elRichPanel1";
+            this.elRichPanel1.Padding = new System.Windows.Forms.Padding(1, 24, 1, 40);
+            this.elRichPanel1.Size = new System.Drawing.Size(328, 293);
+            this.elRichPanel1.TabIndex = 0;
+            this.elRichPanel1.FooterButtonClick += new Klik.Windows.Forms.v1.Common.KPanelControlBase.HeaderButtonClickEventHandler(this.elRichPanel1_FooterButtonClick);
+            // 
+            // d
+            // 
+            this.d.Font = new System.Drawing.Font("Garamond", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.d.Location = new System.Drawing.Point(120, 123);
+            this.d.MaxLength = 50;
+            this.d.Name = "d";
+            this.d.Size = new System.Drawing.Size(190, 20);
+            this.d.TabIndex = 184;
+            // 
+            // k
+            // 
+            this.k.Font = new System.Drawing.Font("Garamond", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.k.Location = new System.Drawing.Point(120, 94);
+            this.k.MaxLength = 50;
+            this.k.Name = "k";
+            this.k.Size = new System.Drawing.Size(190, 20);
+            this.k.TabIndex = 183;
+            // 
+            // labelX5
+            // 
+            this.labelX5.BackColor = System.Drawing.Color.Transparent;
+            this.labelX5.Font = new System.Drawing.Font("Garamond", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX5.ForeColor = System.Drawing.Color.Black;
+            this.labelX5.Location = new System.Drawing.Point(8, 149);
+            this.labelX5.Name = "labelX5";
+            this.labelX5.Size = new System.Drawing.Size(106, 23);
+            this.labelX5.TabIndex = 182;
+            this.labelX5.Text = "Keterangan";
+            // 
+            // labelX2
+            // 
+            this.labelX2.BackColor = System.Drawing.Color.Transparent;
+            this.labelX2.Font = new System.Drawing.Font("Garamond", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX2.ForeColor = System.Drawing.Color.Black;
+            this.labelX2.Location = new System.Drawing.Point(8, 120);
+            this.labelX2.Name = "labelX2";
+            this.labelX2.Size = new System.Drawing.Size(106, 23);
+            this.labelX2.TabIndex = 181;
+            this.labelX2.Text = "Mutasi Masuk";
+            // 
+            // labelX1
+            // 
+            this.labelX1.BackColor = System.Drawing.Color.Transparent;
+            this.labelX1.Font = new System.Drawing.Font("Garamond", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX1.ForeColor = System.Drawing.Color.Black;
+            this.labelX1.Location = new System.Drawing.Point(8, 91);
+            this.labelX1.Name = "labelX1";
+            this.labelX1.Size = new System.Drawing.Size(106, 23);
+            this.labelX1.TabIndex = 180;
+            this.labelX1.Text = "Mutasi Keluar";
+            // 
+            // txtnamabarang
+            // 
+            this.txtnamabarang.Enabled = false;
+            this.txtnamabarang.Font = new System.Drawing.Font("Garamond", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtnamabarang.Location = new System.Drawing.Point(120, 62);
+            this.txtnamabarang.MaxLength = 50;
+            this.txtnamabarang.Name = "txtnamabarang";
+            this.txtnamabarang.Size = new System.Drawing.Size(190, 20);
+            this.txtnamabarang.TabIndex = 179;
+            // 
+            // btncariobat
+            // 
+            this.btncariobat.BackgroundImageStyle.Alpha = 100;
+            this.btncariobat.BackgroundImageStyle.Image = global::Retail_Bangunan.Properties.Resources.Preview;
+            this.btncariobat.BackgroundImageStyle.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btncariobat.BackgroundImageStyle.ImageSize = new System.Drawing.Size(14, 14);
+            this.btncariobat.Cursor = System.Windows.Forms.Cursors.Default;
+            this.btncariobat.FlashStyle.PaintType = Klik.Windows.Forms.v1.Common.PaintTypes.SolidColor;
+            this.btncariobat.FlashStyle.SolidColor = System.Drawing.Color.FromArgb(((int)(((byte)(253)))), ((int)(((byte)(240)))), ((int)(((byte)(191)))));
+            this.btncariobat.ForegroundImageStyle.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btncariobat.Location = new System.Drawing.Point(284, 36);
+            this.btncariobat.Name = "btncariobat";
+            this.btncariobat.Size = new System.Drawing.Size(26, 23);
+            this.btncariobat.TabIndex = 178;
+            this.btncariobat.TextStyle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btncariobat.Click += new System.EventHandler(this.btncariobat_Click);
+            // 
+            // txtkodebarang
+            // 
+            this.txtkodebarang.Font = new System.Drawing.Font("Garamond", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtkodebarang.Location = new System.Drawing.Point(120, 36);
+            this.txtkodebarang.MaxLength = 50;
+            this.txtkodebarang.Name = "txtkodebarang";
+            this.txtkodebarang.Size = new System.Drawing.Size(158, 20);
+            this.txtkodebarang.TabIndex = 177;
+            this.txtkodebarang.TextChanged += new System.EventHandler(this.txtkodebarang_TextChanged);
+            // 
+            // labelX4
+            // 
+            this.labelX4.BackColor = System.Drawing.Color.Transparent;
+            this.labelX4.Font = new System.Drawing.Font("Garamond", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX4.ForeColor = System.Drawing.Color.Black;
+            this.labelX4.Location = new System.Drawing.Point(8, 62);
+            this.labelX4.Name = "labelX4";
+            this.labelX4.Size = new System.Drawing.Size(106, 23);
+            this.labelX4.TabIndex = 176;
+            this.labelX4.Text = "Nama";
+            // 
+            // labelX3
+            // 
+            this.labelX3.BackColor = System.Drawing.Color.Transparent;
+            this.labelX3.Font = new System.Drawing.Font("Garamond", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelX3.ForeColor = System.Drawing.Color.Black;
+            this.labelX3.Location = new System.Drawing.Point(8, 33);
+            this.labelX3.Name = "labelX3";
+            this.labelX3.Size = new System.Drawing.Size(106, 23);
+            this.labelX3.TabIndex = 175;
+            this.labelX3.Text = "Kode Barang";
+            // 
+            // txtketerangan
+            // 
+            this.txtketerangan.Border.Class = "TextBoxBorder";
+            this.txtketerangan.Font = new System.Drawing.Font("Garamond", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtketerangan.Location = new System.Drawing.Point(120, 153);
+            this.txtketerangan.MaxLength = 50;
+            this.txtketerangan.Multiline = true;
+            this.txtketerangan.Name = "txtketerangan";
+            this.txtketerangan.Size = new System.Drawing.Size(190, 64);
+            this.txtketerangan.TabIndex = 185;
+            // 
+            // txttemp
+            // 
+            this.txttemp.CaptionStyle.CaptionSize = 100;
+            this.txttemp.CaptionStyle.FlashStyle.PaintType = Klik.Windows.Forms.v1.Common.PaintTypes.SolidColor;
+            this.txttemp.CaptionStyle.FlashStyle.SolidColor = System.Drawing.Color.FromArgb(((int)(((byte)(253)))), ((int)(((byte)(240)))), ((int)(((byte)(191)))));
+            this.txttemp.CaptionStyle.TextStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txttemp.CaptionStyle.TextStyle.Text = "txttemp";
+            this.txttemp.Location = new System.Drawing.Point(8, 192);
+            this.txttemp.Name = "txttemp";
+            this.txttemp.Size = new System.Drawing.Size(95, 25);
+            this.txttemp.TabIndex = 324324339;
+            this.txttemp.ValidationStyle.PasswordChar = '\0';
+            this.txttemp.Value = "";
+            this.txttemp.Visible = false;
+            // 
+            // headerButton1
+            // 
+            this.headerButton1.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton1.ForegroundImageStyle.Image = global::Retail_Bangunan.Properties.Resources.Close;
+            this.headerButton1.ForegroundImageStyle.ImageSize = new System.Drawing.Size(30, 30);
+            // 
+            // headerButton2
+            // 
+            this.headerButton2.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton2.ForegroundImageStyle.Image = global::Retail_Bangunan.Properties.Resources.Save;
+            this.headerButton2.ForegroundImageStyle.ImageSize = new System.Drawing.Size(30, 30);
+            // 
+            // frmentrymutasibarang
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(328, 293);
+            this.Controls.Add(this.elRichPanel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "frmentrymutasibarang";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Load += new System.EventHandler(this.frmentrymutasibarang_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmentrymutasibarang_FormClosed);
+            this.Resize += new System.EventHandler(this.frmentrymutasibarang_Resize);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmentrymutasibarang_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.elRichPanel1)).EndInit();
+            this.elRichPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txttemp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btncariobat)).EndInit();
+            this.ResumeLayout(false);
+
         }
 
-        private void frmentrymutasibarang_Load(object sender, System.EventArgs e)
-        {
-            this.elRichPanel1.FooterText = Retail_Bangunan.Class.ClsSetting.sMessageBox;
-            frmentrymutasibar = this;
-        }
+        #endregion
 
-        private void frmentrymutasibarang_Resize(object sender, System.EventArgs e)
-        {
-            this.ControlBox = false;
-            this.txtkodebarang.Text = Retail_Bangunan.Class.ClsSetting.pKodeObat;
-        }
-
-        private void elRichPanel1_FooterButtonClick(object sender, Klik.Windows.Forms.v1.Common.HeaderButtonClickEventArgs e)
-        {
-            if (e.HeaderButton == headerButton1)
-            {
-                this.Close();
-            }
-            else if (e.HeaderButton == headerButton2)
-            {
-                SimpanData();
-            }
-        }
-
-        private void BuatKodeMutasi()
-        {
-            var idGeneratorService = new DBRetailBangunan.Servise.TbidGeneratorService();
-            var divisions = idGeneratorService.Find("Table Nama=Mutasi" + Retail_Bangunan.Class.ClsSetting.xTahun);
-            if (divisions.Count >= 1)
-            {
-                ID = int.Parse(divisions[0].NextNo.ToString()) + 1;
-            }
-            if (divisions.Count <= 0)
-            {
-                Retail_Bangunan.Class.ClsSetting.setInsertID("Mutasi" + Retail_Bangunan.Class.ClsSetting.xTahun, 2);
-            }
-            else
-            {
-                Retail_Bangunan.Class.ClsSetting.setIDGenerator("Mutasi" + Retail_Bangunan.Class.ClsSetting.xTahun, ID);
-            }
-            Retail_Bangunan.Class.ClsSetting.setGenerator(this.txttemp, "Mutasi" + Retail_Bangunan.Class.ClsSetting.xTahun, "M-", "frmhargatiket");
-        }
-
-        private void DataKosong()
-        {
-            this.txtkodebarang.Text = "";
-            this.txtnamabarang.Text = "";
-            this.d.Text = "0";
-            this.k.Text = "0";
-            this.txtketerangan.Text = "";          
-        }
-
-
-        private void Updatestok(string pKodebarang, Decimal pKurang, Decimal pTambah)
-        {
-            if (Retail_Bangunan.Class.ClsSetting.sMessageBox == "[ Retail System 6.0.1 - HR ]")
-            {
-                sql = "select * from tbstokcabang where kodebarang='" + EscapeSql(pKodebarang) + "' and cabang='" + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "'";
-                System.Data.DataSet ds = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(System.Data.CommandType.Text, sql);
-                if (ds.Tables[0].Rows.Count >= 1)
-                {
-                    sisa = decimal.Parse(ds.Tables[0].Rows[0]["Stok"].ToString());
-                    sisa = sisa - pKurang + pTambah;
-                    sql = "update TbStokCabang set Stok=@p0 where KodeBarang='" + EscapeSql(pKodebarang) + "' and cabang='" + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "'";
-                }
-                else
-                {
-                    sisa = pTambah - pKurang;
-                    sql = "insert into tbstokcabang (KodeBarang,Stok,Cabang)values('" + EscapeSql(pKodebarang) + "',@p0,'" + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "')";
-                }
-            }
-            else
-            {
-                var pStok = new DBRetailBangunan.Servise.TbStokService();
-                var Stok = pStok.Find("KodeBarang=" + pKodebarang);
-                if (Stok.Count >= 1)
-                {
-                    sisa = decimal.Parse(Stok[0].Stok.ToString());
-                    sisa = sisa - pKurang + pTambah;
-                    sql = "update TbStok set Stok=@p0 where KodeBarang='" + EscapeSql(pKodebarang) + "'";
-                }
-                else
-                {
-                    sisa = pTambah - pKurang;
-                    sql = "insert into tbstok (KodeBarang,Stok)values('" + EscapeSql(pKodebarang) + "',@p0)";
-                }
-            }
-
-            System.Data.DataSet dss = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(sql, sisa);
-        }
-
-        private void SimpanData()
-        {
-            decimal jumlah;
-            // A movement needs an item code and a number in both quantity boxes.
-            if (this.txtkodebarang.Text == "" || !decimal.TryParse(this.k.Text, out jumlah) || !decimal.TryParse(this.d.Text, out jumlah))
-            {
-                Retail_Bangunan.Class.ClsSetting.setEmptyField("Masukan Kode Barang dan Jumlah Mutasi");
-                return;
-            }
-            // The stock and its movement are saved together or not at all.
-            using (System.Transactions.TransactionScope scope = new System.Transactions.TransactionScope())
-            {
-            Updatestok(this.txtkodebarang.Text, decimal.Parse(this.k.Text), decimal.Parse(this.d.Text));
-            BuatKodeMutasi();
-            Stok = Stok + decimal.Parse(d.Text) - decimal.Parse(k.Text);
-            System.Data.DataSet ds;
-
-            if (Retail_Bangunan.Class.ClsSetting.sMessageBox == "[ Retail System 6.0.1 - HR ]")
-            {
-                sql = "INSERT INTO [TBMutasiCabang]";
-                sql = sql + " ([KodeMutasi]";
-                sql = sql + " ,[Tanggal]";
-                sql = sql + " ,[KodeBarang]";
-                sql = sql + " ,[MutasiKeluar]";
-                sql = sql + " ,[MutasiMasuk]";
-                sql = sql + " ,[MutasiAkhir]";
-                sql = sql + " ,[HPP],[Cabang]";
-                sql = sql + " ,[Keterangan])";
-                sql = sql + " VALUES";
-                sql = sql + " ('" + EscapeSql(this.txttemp.Text) + "'";
-                sql = sql + " ,'" + System.DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "'";
-                sql = sql + " ,'" + EscapeSql(this.txtkodebarang.Text) + "'";
-                sql = sql + " ,@p0";
-                sql = sql + " ,@p1";
-                sql = sql + " ,@p2";
-                sql = sql + " ,@p3,'" + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "'";
-                sql = sql + " ,'Mutasi " + System.DateTime.Now.ToString("dd/MM/yyy") + " - " + EscapeSql(Retail_Bangunan.Class.ClsSetting.sUserFullname) + " - " + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "-" + EscapeSql(this.txtketerangan.Text) + "')";
-            }
-            else
-            {
-                sql = "INSERT INTO [TBMutasi]";
-                sql = sql + " ([KodeMutasi]";
-                sql = sql + " ,[Tanggal]";
-                sql = sql + " ,[KodeBarang]";
-                sql = sql + " ,[MutasiKeluar]";
-                sql = sql + " ,[MutasiMasuk]";
-                sql = sql + " ,[MutasiAkhir]";
-                sql = sql + " ,[HPP]";
-                sql = sql + " ,[Keterangan])";
-                sql = sql + " VALUES";
-                sql = sql + " ('" + EscapeSql(this.txttemp.Text) + "'";
-                sql = sql + " ,'" + System.DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "'";
-                sql = sql + " ,'" + EscapeSql(this.txtkodebarang.Text) + "'";
-                sql = sql + " ,@p0";
-                sql = sql + " ,@p1";
-                sql = sql + " ,@p2";
-                sql = sql + " ,@p3";
-                sql = sql + " ,'Mutasi " + System.DateTime.Now.ToString("dd/MM/yyy") + " - " + EscapeSql(Retail_Bangunan.Class.ClsSetting.sUserFullname) + " - " + EscapeSql(this.txtketerangan.Text) + "')";
-
-            }
-            ds = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(sql, decimal.Parse(this.k.Text), decimal.Parse(this.d.Text), sisa, HPP);
-            scope.Complete();
-            }
-            DataKosong();
-
-            MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
-        private void btncariobat_Click(object sender, EventArgs e)
-        {
-            frmcari.sSelect = "Barang Mutasi";
-            frmcari formCari = new frmcari();
-            formCari.Show(this);
-        }
-
-        public void LoadDataObat()
-        {
-            this.txtkodebarang.Text = Retail_Bangunan.Class.ClsSetting.pKodeObat; 
-        }
-         
-        private void txtkodebarang_TextChanged(object sender, EventArgs e)
-        {
-            this.k.Text = "0";
-            this.d.Text = "0";
-            HPP = 0;
-            Stok = 0;
-            try
-            {
-                if (Retail_Bangunan.Class.ClsSetting.sMessageBox == "[ Retail System 6.0.1 - HR ]")
-                {
-                    sql = "select a.nama,satuan,b.hargahpp,b.hargajualumum,b.hargajualtoko,b.hargajualsales,c.stok";
-                    sql = sql + " from tbbarang a, tbharga b, tbstokCabang c where a.KodeBarang=b.KodeBarang and b.KodeBarang=c.KodeBarang";
-                    sql = sql + " and c.Cabang='" + EscapeSql(Retail_Bangunan.Class.ClsSetting.pCabang) + "' and a.KodeBarang in (select kodebarang from tbbarang where kodebarcode='" + EscapeSql(this.txtkodebarang.Text) + "' or kodebarang='" + EscapeSql(this.txtkodebarang.Text) + "' )";
-                }
-                else
-                {
-                    sql = "select a.nama,satuan,b.hargahpp,b.hargajualumum,b.hargajualtoko,b.hargajualsales,c.stok";
-                    sql = sql + " from tbbarang a, tbharga b, tbstok c where a.KodeBarang=b.KodeBarang and b.KodeBarang=c.KodeBarang";
-                    sql = sql + " and a.KodeBarang in (select kodebarang from tbbarang where kodebarcode='" + EscapeSql(this.txtkodebarang.Text) + "' or kodebarang='" + EscapeSql(this.txtkodebarang.Text) + "' )";
-                }
-                System.Data.DataSet ds = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(System.Data.CommandType.Text, sql);
-                if (ds.Tables[0].Rows.Count >= 1)
-                {
-
-                    this.txtnamabarang.Text = ds.Tables[0].Rows[0]["Nama"].ToString();
-                    this.txtnamabarang.Enabled = false;
-                    HPP = decimal.Parse(ds.Tables[0].Rows[0]["hargahpp"].ToString());
-                    Stok = decimal.Parse(ds.Tables[0].Rows[0]["stok"].ToString());
-                }
-                else
-                { this.txtnamabarang.Text = ""; }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, Retail_Bangunan.Class.ClsSetting.sMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-
-        }
-
-        private void frmentrymutasibarang_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            Retail_Bangunan.Class.ClsSetting.MemoryManagement.FlushMemory();
-        }
-
-        private void frmentrymutasibarang_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.F5)
-            {
-                SimpanData();
-                e.Handled = true;
-            }
-            else if (e.KeyCode == Keys.Escape)
-            {
-                this.Close();
-            }
-        }
+        private Klik.Windows.Forms.v1.EntryLib.ELRichPanel elRichPanel1;
+        private Klik.Windows.Forms.v1.Common.HeaderButton headerButton1;
+        private Klik.Windows.Forms.v1.Common.HeaderButton headerButton2;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtnamabarang;
+        private Klik.Windows.Forms.v1.EntryLib.ELButton btncariobat;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtkodebarang;
+        private DevComponents.DotNetBar.LabelX labelX4;
+        private DevComponents.DotNetBar.LabelX labelX3;
+        private DevComponents.DotNetBar.Controls.TextBoxX d;
+        private DevComponents.DotNetBar.Controls.TextBoxX k;
+        private DevComponents.DotNetBar.LabelX labelX5;
+        private DevComponents.DotNetBar.LabelX labelX2;
+        private DevComponents.DotNetBar.LabelX labelX1;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtketerangan;
+        private Klik.Windows.Forms.v1.EntryLib.ELEntryBox txttemp;
     }
 }
