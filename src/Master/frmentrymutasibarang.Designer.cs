@@ -29,8 +29,8 @@ namespace Retail_Bangunan.Master
         private void InitializeComponent()
         {
             this.elRichPanel1 = new Klik.Windows.Forms.v1.EntryLib.ELRichPanel();
-            this.d = new DevComponents.DotNetBar.Controls.TextBoxX();
-            this.k = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtmutasimasuk = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtmutasikeluar = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX5 = new DevComponents.DotNetBar.LabelX();
             this.labelX2 = new DevComponents.DotNetBar.LabelX();
             this.labelX1 = new DevComponents.DotNetBar.LabelX();
@@ -54,8 +54,8 @@ namespace Retail_Bangunan.Master
             this.elRichPanel1.ContainerStyle.BackgroundStyle.GradientAngle = 45F;
             this.elRichPanel1.Controls.Add(this.txttemp);
             this.elRichPanel1.Controls.Add(this.txtketerangan);
-            this.elRichPanel1.Controls.Add(this.d);
-            this.elRichPanel1.Controls.Add(this.k);
+            this.elRichPanel1.Controls.Add(this.txtmutasimasuk);
+            this.elRichPanel1.Controls.Add(this.txtmutasikeluar);
             this.elRichPanel1.Controls.Add(this.labelX5);
             this.elRichPanel1.Controls.Add(this.labelX2);
             this.elRichPanel1.Controls.Add(this.labelX1);
@@ -85,23 +85,23 @@ namespace Retail_Bangunan.Master
             this.elRichPanel1.TabIndex = 0;
             this.elRichPanel1.FooterButtonClick += new Klik.Windows.Forms.v1.Common.KPanelControlBase.HeaderButtonClickEventHandler(this.elRichPanel1_FooterButtonClick);
             // 
-            // d
+            // txtmutasimasuk
             // 
-            this.d.Font = new System.Drawing.Font("Garamond", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.d.Location = new System.Drawing.Point(120, 123);
-            this.d.MaxLength = 50;
-            this.d.Name = "d";
-            this.d.Size = new System.Drawing.Size(190, 20);
-            this.d.TabIndex = 184;
+            this.txtmutasimasuk.Font = new System.Drawing.Font("Garamond", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtmutasimasuk.Location = new System.Drawing.Point(120, 123);
+            this.txtmutasimasuk.MaxLength = 50;
+            this.txtmutasimasuk.Name = "txtmutasimasuk";
+            this.txtmutasimasuk.Size = new System.Drawing.Size(190, 20);
+            this.txtmutasimasuk.TabIndex = 184;
             // 
-            // k
+            // txtmutasikeluar
             // 
-            this.k.Font = new System.Drawing.Font("Garamond", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.k.Location = new System.Drawing.Point(120, 94);
-            this.k.MaxLength = 50;
-            this.k.Name = "k";
-            this.k.Size = new System.Drawing.Size(190, 20);
-            this.k.TabIndex = 183;
+            this.txtmutasikeluar.Font = new System.Drawing.Font("Garamond", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtmutasikeluar.Location = new System.Drawing.Point(120, 94);
+            this.txtmutasikeluar.MaxLength = 50;
+            this.txtmutasikeluar.Name = "txtmutasikeluar";
+            this.txtmutasikeluar.Size = new System.Drawing.Size(190, 20);
+            this.txtmutasikeluar.TabIndex = 183;
             // 
             // labelX5
             // 
@@ -264,8 +264,8 @@ namespace Retail_Bangunan.Master
         private DevComponents.DotNetBar.Controls.TextBoxX txtkodebarang;
         private DevComponents.DotNetBar.LabelX labelX4;
         private DevComponents.DotNetBar.LabelX labelX3;
-        private DevComponents.DotNetBar.Controls.TextBoxX d;
-        private DevComponents.DotNetBar.Controls.TextBoxX k;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtmutasimasuk;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtmutasikeluar;
         private DevComponents.DotNetBar.LabelX labelX5;
         private DevComponents.DotNetBar.LabelX labelX2;
         private DevComponents.DotNetBar.LabelX labelX1;

@@ -71,8 +71,8 @@ namespace Retail_Bangunan.Master
         {
             this.txtkodebarang.Text = "";
             this.txtnamabarang.Text = "";
-            this.d.Text = "0";
-            this.k.Text = "0";
+            this.txtmutasimasuk.Text = "0";
+            this.txtmutasikeluar.Text = "0";
             this.txtketerangan.Text = "";          
         }
 
@@ -119,7 +119,7 @@ namespace Retail_Bangunan.Master
         {
             decimal jumlah;
             // A movement needs an item code and a number in both quantity boxes.
-            if (this.txtkodebarang.Text == "" || !decimal.TryParse(this.k.Text, out jumlah) || !decimal.TryParse(this.d.Text, out jumlah))
+            if (this.txtkodebarang.Text == "" || !decimal.TryParse(this.txtmutasikeluar.Text, out jumlah) || !decimal.TryParse(this.txtmutasimasuk.Text, out jumlah))
             {
                 Retail_Bangunan.Class.ClsSetting.setEmptyField("Masukan Kode Barang dan Jumlah Mutasi");
                 return;
@@ -127,9 +127,9 @@ namespace Retail_Bangunan.Master
             // The stock and its movement are saved together or not at all.
             using (System.Transactions.TransactionScope scope = new System.Transactions.TransactionScope())
             {
-            Updatestok(this.txtkodebarang.Text, decimal.Parse(this.k.Text), decimal.Parse(this.d.Text));
+            Updatestok(this.txtkodebarang.Text, decimal.Parse(this.txtmutasikeluar.Text), decimal.Parse(this.txtmutasimasuk.Text));
             BuatKodeMutasi();
-            Stok = Stok + decimal.Parse(d.Text) - decimal.Parse(k.Text);
+            Stok = Stok + decimal.Parse(txtmutasimasuk.Text) - decimal.Parse(txtmutasikeluar.Text);
             System.Data.DataSet ds;
 
             if (Retail_Bangunan.Class.ClsSetting.sMessageBox == "[ Retail System 6.0.1 - HR ]")
@@ -175,7 +175,7 @@ namespace Retail_Bangunan.Master
                 sql = sql + " ,'Mutasi " + System.DateTime.Now.ToString("dd/MM/yyy") + " - " + EscapeSql(Retail_Bangunan.Class.ClsSetting.sUserFullname) + " - " + EscapeSql(this.txtketerangan.Text) + "')";
 
             }
-            ds = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(sql, decimal.Parse(this.k.Text), decimal.Parse(this.d.Text), sisa, HPP);
+            ds = DBRetailBangunan.Data.DataRepository.Provider.ExecuteDataSet(sql, decimal.Parse(this.txtmutasikeluar.Text), decimal.Parse(this.txtmutasimasuk.Text), sisa, HPP);
             scope.Complete();
             }
             DataKosong();
@@ -197,8 +197,8 @@ namespace Retail_Bangunan.Master
          
         private void txtkodebarang_TextChanged(object sender, EventArgs e)
         {
-            this.k.Text = "0";
-            this.d.Text = "0";
+            this.txtmutasikeluar.Text = "0";
+            this.txtmutasimasuk.Text = "0";
             HPP = 0;
             Stok = 0;
             try

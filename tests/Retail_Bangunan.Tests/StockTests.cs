@@ -50,8 +50,8 @@ namespace Retail_Bangunan.Tests
             Call(f, "btncariobat_Click", null, null);
             Pick("B001");
             Assert.Equal("Semen Gresik", Box(f, "txtnamabarang").Text);
-            Box(f, "k").Text = "3";
-            Box(f, "d").Text = "5";
+            Box(f, "txtmutasikeluar").Text = "3";
+            Box(f, "txtmutasimasuk").Text = "5";
             Save(f);
             Assert.Equal(12m, Db.Value("select stok from tbstok where kodebarang = 'B001'"));
             Assert.Equal($"M-{ClsSetting.xTahun}-00001 3 5 12 48000", Mutasi("B001"));
@@ -64,11 +64,11 @@ namespace Retail_Bangunan.Tests
             Call(Main, "buttonItem32_Click_1", null, null);
             var f = Open<Master.frmentrymutasibarang>();
             Box(f, "txtkodebarang").Text = "B001";
-            Box(f, "k").Text = "4";
+            Box(f, "txtmutasikeluar").Text = "4";
             Save(f);
             Box(f, "txtkodebarang").Text = "B002";
-            Box(f, "k").Text = "1";
-            Box(f, "d").Text = "8";
+            Box(f, "txtmutasikeluar").Text = "1";
+            Box(f, "txtmutasimasuk").Text = "8";
             Save(f);
             Assert.Equal(6m, Db.Value("select stok from tbstok where kodebarang = 'B001'"));
             Assert.Equal(7m, Db.Value("select stok from tbstok where kodebarang = 'B002'"));
@@ -110,7 +110,7 @@ namespace Retail_Bangunan.Tests
             Call(Main, "buttonItem32_Click_1", null, null);
             var f = Open<Master.frmentrymutasibarang>();
             Box(f, "txtkodebarang").Text = "B001";
-            Box(f, "d").Text = "2";
+            Box(f, "txtmutasimasuk").Text = "2";
             Save(f);
             Call(Main, "buttonItem35_Click", null, null);
             var o = Open<Master.frmstokopname>();
@@ -199,7 +199,7 @@ namespace Retail_Bangunan.Tests
             Call(Main, "buttonItem32_Click_1", null, null);
             var f = Open<Master.frmentrymutasibarang>();
             Box(f, "txtkodebarang").Text = "B001";
-            Box(f, "k").Text = "";
+            Box(f, "txtmutasikeluar").Text = "";
             Save(f);
             Call(Main, "buttonItem35_Click", null, null);
             var o = Open<Master.frmstokopname>();
@@ -218,7 +218,7 @@ namespace Retail_Bangunan.Tests
                 Call(Main, "buttonItem32_Click_1", null, null);
                 var f = Open<Master.frmentrymutasibarang>();
                 Box(f, "txtkodebarang").Text = "B001";
-                Box(f, "d").Text = "2,5";
+                Box(f, "txtmutasimasuk").Text = "2,5";
                 Save(f);
                 Call(Main, "buttonItem35_Click", null, null);
                 var o = Open<Master.frmstokopname>();
