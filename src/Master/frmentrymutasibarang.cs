@@ -51,12 +51,12 @@ namespace Retail_Bangunan.Master
         private void BuatKodeMutasi()
         {
             var idGeneratorService = new DBRetailBangunan.Servise.TbidGeneratorService();
-            var divisions = idGeneratorService.Find("Table Nama=Mutasi" + Retail_Bangunan.Class.ClsSetting.xTahun);
-            if (divisions.Count >= 1)
+            var idGenerator = idGeneratorService.Find("Table Nama=Mutasi" + Retail_Bangunan.Class.ClsSetting.xTahun);
+            if (idGenerator.Count >= 1)
             {
-                ID = int.Parse(divisions[0].NextNo.ToString()) + 1;
+                ID = int.Parse(idGenerator[0].NextNo.ToString()) + 1;
             }
-            if (divisions.Count <= 0)
+            if (idGenerator.Count <= 0)
             {
                 Retail_Bangunan.Class.ClsSetting.setInsertID("Mutasi" + Retail_Bangunan.Class.ClsSetting.xTahun, 2);
             }

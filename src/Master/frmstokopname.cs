@@ -159,14 +159,14 @@ namespace Retail_Bangunan.Master
         private void BuatKodeMutasi()
         {
             TbidGeneratorService gens = new TbidGeneratorService();
-            DBRetailBangunan.Entities.TList<TbidGenerator> statusTrans = (DBRetailBangunan.Entities.TList<TbidGenerator>)gens.Find("Table Nama=Mutasi" + ClsSetting.xTahun);
-            if (statusTrans.Count >= 1)
+            DBRetailBangunan.Entities.TList<TbidGenerator> idGenerator = (DBRetailBangunan.Entities.TList<TbidGenerator>)gens.Find("Table Nama=Mutasi" + ClsSetting.xTahun);
+            if (idGenerator.Count >= 1)
             {
                 // The code to use is the stored NextNo plus one, and that value is written back as
                 // the new counter.
-                ID = int.Parse(statusTrans[0].NextNo.ToString()) + 1;
+                ID = int.Parse(idGenerator[0].NextNo.ToString()) + 1;
             }
-            if (statusTrans.Count <= 0)
+            if (idGenerator.Count <= 0)
             {
                 // With no counter row for this year, one is created starting at 2.
                 ClsSetting.setInsertID("Mutasi" + ClsSetting.xTahun, 2);
