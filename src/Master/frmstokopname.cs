@@ -159,7 +159,7 @@ namespace Retail_Bangunan.Master
         private void BuatKodeMutasi()
         {
             TbidGeneratorService gens = new TbidGeneratorService();
-            DBRetailBangunan.Entities.TList<TbidGenerator> idGenerator = (DBRetailBangunan.Entities.TList<TbidGenerator>)gens.Find("Table Nama=Mutasi" + ClsSetting.xTahun);
+            DBRetailBangunan.Entities.TList<TbidGenerator> idGenerator = gens.Find("Table Nama=Mutasi" + ClsSetting.xTahun);
             if (idGenerator.Count >= 1)
             {
                 // The code to use is the stored NextNo plus one, and that value is written back as
