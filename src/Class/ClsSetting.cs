@@ -50,7 +50,7 @@ namespace Retail_Bangunan.Class
         #endregion
 
         /// <summary>
-        /// Runs a statement of new code with its values as parameters @p0, @p1, ... in order.
+        /// Runs a statement with its values as parameters @p0, @p1, ... in order.
         /// </summary>
         internal static DataSet Jalankan(string pSQL, params object[] pNilai)
         {

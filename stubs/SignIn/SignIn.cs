@@ -1,4 +1,4 @@
-// Stand-in for the sign-in screen (not in the first commit): signs in the user named in the
+// Stand-in for the sign-in screen (not part of this code): signs in the user named in the
 // settings without asking, fills the session fields from the stored user and grants every right.
 using System.Reflection;
 using System.Text.RegularExpressions;
