@@ -1,5 +1,5 @@
 // Accounting/frmneracalajur.cs imports Retail_Bangunan.Entity and Set_Report/frmlaporanbiaya.cs
-// imports Retail_Bangunan.Data; nothing from them is used and their content is not in the first commit.
+// imports Retail_Bangunan.Data; nothing from them is used and their content is not here.
 // A namespace exists only through a type, so each holds one empty class.
 namespace Retail_Bangunan.Entity
 {

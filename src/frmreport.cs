@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace Retail_Bangunan
 {
     /// <summary>
-    /// The report window ClsSetting.setReportViewer opens. The report layouts are not in the first
-    /// commit, so the window shows the report's data plainly: the report's name with the period line
+    /// The report window ClsSetting.setReportViewer opens. The report layouts are not here, so the
+    /// window shows the report's data plainly: the report's name with the period line
     /// and goods group its caller set, and one grid per result set of the batch, each on a tab.
     /// </summary>
     public class frmreport : Form

@@ -1,8 +1,7 @@
 namespace Retail_Bangunan.Properties {
 
     /// <summary>
-    /// The images of Properties/Resources.resx (blank placeholders: the art is not in the first
-    /// commit).
+    /// The images of Properties/Resources.resx (blank placeholders: the art is not here).
     /// </summary>
     internal class Resources {
 

@@ -1,4 +1,4 @@
-// Screens the program opens whose content is not in the first commit: each form shows its title
+// Screens the program opens whose content is not here: each form shows its title
 // (its menu item) and holds only what its callers use. Instance() hands out one shared form until
 // it is disposed; frmcari and FrmInputBox reach an open screen through its static field.
 using System.Windows.Forms;

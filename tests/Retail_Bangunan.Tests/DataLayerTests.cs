@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Retail_Bangunan.Tests
 {
-    /// <summary>The data layer and the SQL Server stand-in, through the first commit's SQL and screens.</summary>
+    /// <summary>The data layer and the SQL Server stand-in, through the program's SQL and screens.</summary>
     public class DataLayerTests : ProgramTest
     {
         static System.Collections.Generic.IEnumerable<DataGridViewRow> Rows(DataGridView grid) =>
