@@ -2,7 +2,8 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
-using static Retail_Bangunan.Class.Akuntansi; using Akuntansi = Retail_Bangunan.Class.Akuntansi;
+using static Retail_Bangunan.Class.Akuntansi;
+using Akuntansi = Retail_Bangunan.Class.Akuntansi;
 using DBRetailBangunan.Data;
 
 namespace Retail_Bangunan
